@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using EMR_C_API;
-using EMREXSYS;
 
 namespace ELBEREX.SYSMANAGEWS
 {

@@ -3,13 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using EMREXSYS;
 using DevExpress.XtraEditors;
-using EMR_C_API;
-using EmrFileStruct.Model;
-using EmrFileStruct.BLL;
-using EmrFileStruct.DAL;
-using EmrFileStruct.Common;
 using DevExpress.XtraEditors.Controls;
 
 namespace ELBEREX.SYSMANAGEWS

@@ -78,6 +78,29 @@ namespace ELBEREX.SYSMANAGEWS {
             }
         }
         /// <summary>
+        /// 保存：删除记录的已删符号，插入新增行，按原符号更新修改行
+        /// </summary>
+        private void cmdSave() {
+            gridControlSpecialSymbols.Validate();
+            foreach (DataRow drDel in m_dtDeletedItem.Rows) {
+                DALUse.ExecuteSql("delete from spec_symbol_dict where symbol=@symbol", "symbol", drDel["SYMBOL"]);
+            }
+            foreach (DataRow dr in dtResult.Rows) {
+                if (dr.RowState == DataRowState.Added) {
+                    DALUse.ExecuteSql("insert into spec_symbol_dict (symbol,show_toolbar,show_order) values (@symbol,@show_toolbar,@show_order)",
+                        "symbol", dr["SYMBOL"], "show_toolbar", dr["SHOW_TOOLBAR"], "show_order", dr["SHOW_ORDER"]);
+                }
+                else if (dr.RowState == DataRowState.Modified) {
+                    DALUse.ExecuteSql("update spec_symbol_dict set symbol=@symbol,show_toolbar=@show_toolbar,show_order=@show_order where symbol=@keep_old_symbol",
+                        "symbol", dr["SYMBOL"], "show_toolbar", dr["SHOW_TOOLBAR"], "show_order", dr["SHOW_ORDER"], "keep_old_symbol", dr["KEEP_OLD_SYMBOL"]);
+                }
+                dr["KEEP_OLD_SYMBOL"] = dr["SYMBOL"];
+            }
+            dtResult.AcceptChanges();
+            m_dtDeletedItem.Rows.Clear();
+            m_bDeleteOperation = false;
+        }
+        /// <summary>
         /// 窗口加载时
         /// </summary>
         /// <param name="sender"></param>

@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ELBEREX.EmrSysCom;
+using ELBEREX.EmrSysDAL;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SYSMANAGEWS.Tests
+{
+    /// <summary>
+    /// Answers the modal windows that open while a test runs: message boxes are recorded and
+    /// answered from Answers (Yes when empty); any other modal form is handed to OnDialog.
+    /// </summary>
+    public static class Ui
+    {
+        public static readonly List<string> Messages = new List<string>();
+        public static readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
+        public static Action<Form> OnDialog;
+        /// <summary>What OnDialog threw; the test fails with it when it ends.</summary>
+        public static Exception Error;
+        private static readonly HashSet<Form> handled = new HashSet<Form>();
+        private static Timer timer;
+
+        public static void Reset()
+        {
+            Messages.Clear();
+            Answers.Clear();
+            handled.Clear();
+            Error = null;
+            OnDialog = f => f.Close();
+            if (timer == null)
+            {
+                timer = new Timer { Interval = 20 };
+                timer.Tick += Tick;
+                timer.Start();
+            }
+        }
+
+        private static void Tick(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!f.Modal || !f.Visible || !handled.Add(f)) continue;
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Messages.Add(text == null ? f.Text : (string)text.GetValue(f));
+                    f.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.Yes;
+                }
+                else
+                {
+                    try
+                    {
+                        OnDialog(f);
+                    }
+                    catch (Exception ex)
+                    {
+                        Error = Error ?? ex;
+                        f.Close();
+                    }
+                }
+            }
+        }
+
+        /// <summary>A private field of a form (a control), by name.</summary>
+        public static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
+        }
+
+        /// <summary>Calls a private method of a form, such as an event handler.</summary>
+        public static void Call(object form, string name, params object[] args)
+        {
+            form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(form, args);
+        }
+
+        public static T Open<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+    }
+
+    /// <summary>
+    /// Each test starts from the seeded database, signed in as the seeded administrator.
+    /// </summary>
+    public abstract class DbTest : IDisposable
+    {
+        protected DbTest()
+        {
+            DataTable tables = DALUse.Query("select tablename from pg_tables where schemaname='public'").Tables[0];
+            DALUse.ExecuteSql("truncate " + string.Join(",", tables.Rows.Cast<DataRow>().Select(r => r[0].ToString())));
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "db", "seed.sql"))) dir = Path.GetDirectoryName(dir);
+            DALUse.ExecuteSql(File.ReadAllText(Path.Combine(dir, "db", "seed.sql")));
+            EmrSysPubVar.setUserID("admin");
+            EmrSysPubVar.setOperator("系统管理员");
+            EmrSysPubVar.setStationName("SYSMANAGEWS");
+            Ui.Reset();
+        }
+
+        public virtual void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            if (Ui.Error != null) throw new Exception("A check on a dialog failed", Ui.Error);
+        }
+    }
+}
