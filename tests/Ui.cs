@@ -80,6 +80,18 @@ namespace SYSMANAGEWS.Tests
             form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(form, args);
         }
 
+        /// <summary>
+        /// Answers an open or save file dialog (Mono's CommonDialog form) with a path, as a user
+        /// typing the file name and pressing Open or Save.
+        /// </summary>
+        public static void ChooseFile(Form dialog, string path)
+        {
+            BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            FileDialog owner = (FileDialog)dialog.GetType().GetField("owner", flags).GetValue(dialog);
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(owner)).Text = path;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(owner)).PerformClick();
+        }
+
         public static T Open<T>(T form) where T : Form
         {
             form.Show();
