@@ -17,7 +17,6 @@ namespace SYSMANAGEWS.Examples
             string strUserID = ConfigurationManager.AppSettings["user_id"];
             EmrSysPubVar.setUserID(strUserID);
             EmrSysPubVar.setOperator(Convert.ToString(DALUse.GetSingle("select user_name from users where user_id=@user_id", "user_id", strUserID)));
-            EmrSysPubVar.setStationName("TEMPLETWS");
             Application.EnableVisualStyles();
             new ELBEREX.TempletWS.frmReplace().ShowDialog();
         }
