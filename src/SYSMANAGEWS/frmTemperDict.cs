@@ -68,11 +68,11 @@ namespace ELBEREX.SYSMANAGEWS
         }
 
         /// <summary>
-        /// 名称与序号必填，单位可空
+        /// 名称、单位与序号必填
         /// </summary>
         private bool Filled()
         {
-            if (txtITEM_NAME.Text.Trim().Length > 0 && txtSHOW_ORDER.Text.Trim().Length > 0) return true;
+            if (txtITEM_NAME.Text.Trim().Length > 0 && txtITEM_UNIT.Text.Trim().Length > 0 && txtSHOW_ORDER.Text.Trim().Length > 0) return true;
             MessageBox.Show("请把信息填写完整！");
             return false;
         }
