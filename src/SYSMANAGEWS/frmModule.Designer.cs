@@ -59,9 +59,7 @@ namespace ELBEREX.SYSMANAGEWS
             this.toolStripDelete,
             this.toolStripSeparator1,
             this.toolStripButton3});
-            this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
-            this.toolStrip1.Size = new System.Drawing.Size(584, 25);
             // 
             // toolStripInsert
             // 
@@ -90,7 +88,6 @@ namespace ELBEREX.SYSMANAGEWS
             // toolStripSeparator1
             // 
             this.toolStripSeparator1.Name = "toolStripSeparator1";
-            this.toolStripSeparator1.Size = new System.Drawing.Size(6, 25);
             // 
             // toolStripButton3
             // 
@@ -102,9 +99,7 @@ namespace ELBEREX.SYSMANAGEWS
             // 
             this.dgvCatalog.AllowUserToAddRows = false;
             this.dgvCatalog.AllowUserToDeleteRows = false;
-            this.dgvCatalog.AllowUserToResizeRows = false;
             this.dgvCatalog.BackgroundColor = System.Drawing.Color.LightGoldenrodYellow;
-            this.dgvCatalog.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvCatalog.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.CATALOG_CODE,
             this.CATALOG_NAME,
@@ -116,7 +111,6 @@ namespace ELBEREX.SYSMANAGEWS
             this.dgvCatalog.Name = "dgvCatalog";
             this.dgvCatalog.ReadOnly = true;
             this.dgvCatalog.RowHeadersVisible = false;
-            this.dgvCatalog.RowTemplate.Height = 23;
             this.dgvCatalog.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvCatalog.Size = new System.Drawing.Size(432, 367);
             this.dgvCatalog.SelectionChanged += new System.EventHandler(this.dgvCatalog_SelectionChanged);

@@ -57,9 +57,7 @@ namespace ELBEREX.SYSMANAGEWS
             this.toolStripDelete,
             this.toolStripSeparator1,
             this.toolStripButton3});
-            this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
-            this.toolStrip1.Size = new System.Drawing.Size(590, 25);
             // 
             // toolStripInsert
             // 
@@ -88,7 +86,6 @@ namespace ELBEREX.SYSMANAGEWS
             // toolStripSeparator1
             // 
             this.toolStripSeparator1.Name = "toolStripSeparator1";
-            this.toolStripSeparator1.Size = new System.Drawing.Size(6, 25);
             // 
             // toolStripButton3
             // 
