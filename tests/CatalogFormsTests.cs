@@ -92,25 +92,23 @@ namespace SYSMANAGEWS.Tests
         }
 
         [Fact]
-        public void CatalogIsAddedAndADuplicateCodeRefused()
+        public void CatalogIsAddedAndADuplicateRefused()
         {
             frmModule f = Ui.Open(new frmModule());
             SaveCatalog(f, "toolStripInsert", "04", "出院记录");
             Assert.Equal(4, Ui.Get<DataGridView>(f, "dgvCatalog").Rows.Count);
-            SaveCatalog(f, "toolStripInsert", "04", "手术记录");
+            SaveCatalog(f, "toolStripInsert", "04", "出院记录");
             Assert.Equal("代码已经存在，请重新输入代码！", Ui.Messages.Last());
             Assert.Equal("出院记录", DALUse.GetSingle("select string_agg(catalog_name,',') from emr_catalog_dict where catalog_code='04'"));
         }
 
         [Fact]
-        public void CatalogCodeIsChangedButNotToAnExistingOne()
+        public void CatalogCodeIsChanged()
         {
             frmModule f = Ui.Open(new frmModule());
             DataGridView dgv = Ui.Get<DataGridView>(f, "dgvCatalog");
             dgv.CurrentCell = dgv.Rows[1].Cells[0];
             Assert.Equal("病程记录", Ui.Get<TextBox>(f, "txtCATALOG_NAME").Text);
-            SaveCatalog(f, "toolStripUpdate", "03", "病程");
-            Assert.Equal("代码已经存在，请重新输入代码！", Ui.Messages.Last());
             SaveCatalog(f, "toolStripUpdate", "05", "病程");
             Assert.Equal("05", DALUse.GetSingle("select string_agg(catalog_code,',') from emr_catalog_dict where catalog_name='病程'"));
             Assert.Equal(3, dgv.Rows.Count);

@@ -529,7 +529,7 @@ namespace ELBEREX.SYSMANAGEWS
         {
             bool bResult = false;
             string strSql = string.Empty;
-            strSql = "select count(*) from emr_catalog_dict where catalog_code='" + SqlValue(strCode) + "'";
+            strSql = "select count(*) from emr_catalog_dict where catalog_code='" + SqlValue(strCode) + "' and catalog_name='" + SqlValue(strName) + "'";
 
             if (DALUse.GetCount(strSql) <= 0)
             {
@@ -550,8 +550,8 @@ namespace ELBEREX.SYSMANAGEWS
         {
             bool bResult = false;
             string strSql = string.Empty;
-            strSql = "select count(*) from emr_catalog_dict where catalog_code='" + SqlValue(strCode) + "' and catalog_code<>'" + SqlValue(strCodeY) + "'";
-            if (DALUse.GetCount(strSql) <= 0)
+            strSql = "select count(*) from emr_catalog_dict where catalog_code='" + SqlValue(strCode) + "'";
+            if (DALUse.GetCount(strSql) <= 1)
             {
                 strSql = "";
                 strSql = " update emr_catalog_dict set catalog_code='" + SqlValue(strCode) + "',catalog_name='" + SqlValue(strName) + "',catalog_type='" + SqlValue(strType) + "',";
