@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace ELBEREX.SYSMANAGEWS
@@ -10,6 +11,139 @@ namespace ELBEREX.SYSMANAGEWS
         public frmError()
         {
             InitializeComponent();
+        }
+
+        private void frmError_Load(object sender, EventArgs e)
+        {
+            dgvError.RegisterExistHeaderColumn();
+            cboIS_CHECK_ERROR.DisplayMember = "ch";
+            cboIS_CHECK_ERROR.ValueMember = "is_check_error";
+            cboIS_CHECK_ERROR.DataSource = SysManageWSDal.ReturnDict();
+            cboERROR_TYPE.DisplayMember = "error_type";
+            cboERROR_TYPE.ValueMember = "error_type_code";
+            cboERROR_TYPE.DataSource = SysManageWSDal.ReturnEmrErrorDict();
+            LoadError();
+        }
+
+        /// <summary>
+        /// 所选类别的评分项目
+        /// </summary>
+        private void LoadError()
+        {
+            strState = "";
+            dt_error = SysManageWSDal.GetErrorDict();
+            dt_error.DefaultView.RowFilter = "error_type_code1 = '" + Convert.ToString(cboERROR_TYPE.SelectedValue).Replace("'", "''") + "'";
+            dgvError.DataSource = dt_error.DefaultView;
+        }
+
+        private void cboERROR_TYPE_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            LoadError();
+        }
+
+        private void dgvError_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (dgvError.Columns[e.ColumnIndex].Name == "IS_CHECK_ERROR")
+            {
+                e.Value = Convert.ToString(e.Value) == "0" ? "多项" : "单项";
+                e.FormattingApplied = true;
+            }
+        }
+
+        private void dgvError_SelectionChanged(object sender, EventArgs e)
+        {
+            if (dgvError.SelectedRows.Count > 0)
+            {
+                DataGridViewRow row = dgvError.SelectedRows[0];
+                strState = "";
+                strCodey = Convert.ToString(row.Cells["ERROR_CODE"].Value);
+                txtERROR_CODE.Text = strCodey;
+                txtERROR_NAME.Text = Convert.ToString(row.Cells["ERROR_NAME"].Value);
+                txtERROR_SCORE.Text = Convert.ToString(row.Cells["ERROR_SCORE"].Value);
+                txtERROR_STANDARD.Text = Convert.ToString(row.Cells["ERROR_STANDARD"].Value);
+                cboIS_CHECK_ERROR.SelectedValue = Convert.ToString(row.Cells["IS_CHECK_ERROR"].Value);
+            }
+        }
+
+        private void toolStripInsert_Click(object sender, EventArgs e)
+        {
+            int n;
+            strState = "insert";
+            txtERROR_CODE.Text = (int.TryParse(SysManageWSDal.GetEmrErrorDictMax(Convert.ToString(cboERROR_TYPE.SelectedValue)), out n) ? n + 1 : 1).ToString();
+            txtERROR_NAME.Text = "";
+            txtERROR_SCORE.Text = "";
+            txtERROR_STANDARD.Text = "";
+            txtERROR_NAME.Focus();
+        }
+
+        private void toolStripUpdate_Click(object sender, EventArgs e)
+        {
+            if (dgvError.SelectedRows.Count > 0)
+            {
+                strState = "update";
+                txtERROR_NAME.Focus();
+            }
+            else
+            {
+                MessageBox.Show("请选择需要修改的数据行！");
+            }
+        }
+
+        private void toolStripDelete_Click(object sender, EventArgs e)
+        {
+            if (dgvError.SelectedRows.Count > 0)
+            {
+                if (MessageBox.Show("确定删除？", "信息提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    SysManageWSDal.DeleteEmrErrorDict(Convert.ToString(cboERROR_TYPE.SelectedValue),
+                        Convert.ToString(dgvError.SelectedRows[0].Cells["ERROR_CODE"].Value));
+                    LoadError();
+                }
+            }
+            else
+            {
+                MessageBox.Show("请选择需要删除的数据行！");
+            }
+        }
+
+        private void toolStripSave_Click(object sender, EventArgs e)
+        {
+            string strType = Convert.ToString(cboERROR_TYPE.SelectedValue);
+            string strCheck = Convert.ToString(cboIS_CHECK_ERROR.SelectedValue);
+            if (strState == "")
+            {
+                MessageBox.Show("请先点击插入或修改！");
+                return;
+            }
+            if (strType.Trim() == "" || txtERROR_CODE.Text.Trim() == "")
+            {
+                MessageBox.Show("请选择类别并填写代码！");
+                return;
+            }
+            if (strState == "insert")
+            {
+                if (!SysManageWSDal.InsertEmrErrorDict(strType, txtERROR_CODE.Text, txtERROR_NAME.Text, txtERROR_SCORE.Text, txtERROR_STANDARD.Text, strCheck))
+                {
+                    MessageBox.Show("代码已经存在，请重新输入代码！");
+                    return;
+                }
+                MessageBox.Show("插入成功！");
+            }
+            else
+            {
+                if (!SysManageWSDal.UpdateEmrErrorDict(strType, txtERROR_CODE.Text, txtERROR_NAME.Text, txtERROR_SCORE.Text, txtERROR_STANDARD.Text, strCheck, strType, strCodey))
+                {
+                    MessageBox.Show("修改失败！");
+                    return;
+                }
+                MessageBox.Show("修改成功！");
+            }
+            LoadError();
+        }
+
+        private void toolStripButton3_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
     }
 }
