@@ -391,8 +391,8 @@ namespace ELBEREX.SYSMANAGEWS
                 strSql = " update users set db_user='" + SqlValue(strUserName) + "',user_id='" + SqlValue(strUserID) + "',user_name='" + SqlValue(strName) + "',";
                 strSql = strSql + " user_dept='" + SqlValue(strUserCode) + "',create_date=" + DBCustomFunctionUse.ServerNowFunctionName() + " ,user_pwd='"+SqlValue(strPwo)+"'";
                 strSql = strSql + " where user_id='" + SqlValue(strUserid) + "'";
-                strSql1 = " update user_dept set user_id='" + SqlValue(strUserName.Trim()) + "' where user_id='"+SqlValue(strUserid.Trim())+"'";
-                strSql2 = " update user_dept set user_id='" + SqlValue(strUserName.Trim()) + "' ,user_dept='" + SqlValue(strUserCode.Trim()) + "' where user_id='" + SqlValue(strUserName.Trim()) + "' and user_dept='" + SqlValue(strUserCodey.Trim()) + "'";
+                strSql1 = " update user_dept set user_id='" + SqlValue(strUserID.Trim()) + "' where user_id='"+SqlValue(strUserid.Trim())+"'";
+                strSql2 = " update user_dept set user_id='" + SqlValue(strUserID.Trim()) + "' ,user_dept='" + SqlValue(strUserCode.Trim()) + "' where user_id='" + SqlValue(strUserID.Trim()) + "' and user_dept='" + SqlValue(strUserCodey.Trim()) + "'";
                 if (DALUse.ExecuteSql(strSql) > 0)
                 {
                     if (DALUse.ExecuteSql(strSql1) > 0)
