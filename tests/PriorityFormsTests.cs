@@ -33,17 +33,10 @@ namespace SYSMANAGEWS.Tests
             return (string)DALUse.GetSingle("select string_agg(user_dept,',' order by user_dept) from user_dept where user_id=@u", "u", userId);
         }
 
-        /// <summary>
-        /// Runs act on a dialog after OnDialog has returned: Mono does not tick Ui's timer again while
-        /// OnDialog runs, so the message boxes and dialogs that act opens would never be answered.
-        /// </summary>
+        /// <summary>Runs act on a dialog, then closes it.</summary>
         private static Action<Form> Later(Action<Form> act)
         {
-            return f => f.BeginInvoke(new Action(() =>
-            {
-                try { act(f); } catch (Exception ex) { Ui.Error = Ui.Error ?? ex; }
-                f.Close();
-            }));
+            return f => { act(f); f.Close(); };
         }
 
         /// <summary>Starts the main window as the EMR shell does, clicks item and runs check on the dialog it opens.</summary>

@@ -55,15 +55,20 @@ namespace SYSMANAGEWS.Tests
                 }
                 else
                 {
-                    try
+                    // Run outside the tick, so that a window opened by the handler is answered too.
+                    Action<Form> handler = OnDialog;
+                    f.BeginInvoke(new Action(() =>
                     {
-                        OnDialog(f);
-                    }
-                    catch (Exception ex)
-                    {
-                        Error = Error ?? ex;
-                        f.Close();
-                    }
+                        try
+                        {
+                            handler(f);
+                        }
+                        catch (Exception ex)
+                        {
+                            Error = Error ?? ex;
+                            f.Close();
+                        }
+                    }));
                 }
             }
         }
