@@ -316,8 +316,8 @@ namespace ELBEREX.SYSMANAGEWS
                     perow["FINDTYPE"] = txtFindType.Text;
                     // Empty optional fields are stored as null, matching the NULL that SqlNumber
                     // writes to the database.
-                    perow["FROMBEGIN"] = (txtFromBegin.Text.Length > 0 ? txtFromBegin.Text : null);
-                    perow["SORT"] = (txtSort.Text.Length < 1 ? null : txtSort.Text);
+                    perow["FROMBEGIN"] = (txtFromBegin.Text.Length > 0 ? txtFromBegin.Text : (object)DBNull.Value);
+                    perow["SORT"] = (txtSort.Text.Length < 1 ? (object)DBNull.Value : txtSort.Text);
                     // The new row is put at the top and focused. The focus change refills the
                     // editors from the row just saved.
                     dtReplace.Rows.InsertAt(perow, 0);
@@ -346,8 +346,8 @@ namespace ELBEREX.SYSMANAGEWS
                     {
                         perow["LAYERNO"] = txtLayerno.Text;
                         perow["FINDTYPE"] = txtFindType.Text;
-                        perow["FROMBEGIN"] = (txtFromBegin.Text.Length > 0 ? txtFromBegin.Text : null);
-                        perow["SORT"] = (txtSort.Text.Length < 1 ? null : txtSort.Text);
+                        perow["FROMBEGIN"] = (txtFromBegin.Text.Length > 0 ? txtFromBegin.Text : (object)DBNull.Value);
+                        perow["SORT"] = (txtSort.Text.Length < 1 ? (object)DBNull.Value : txtSort.Text);
                     }
                 }
             }
