@@ -64,7 +64,7 @@ namespace SYSMANAGEWS.Tests
             Assert.Equal(1, detail.Rows.Count);
         }
 
-        [Fact(Skip = "frmFileBtton's designer throws under Mono: imageList1.Images.SetKeyName(0) on an empty list (its resx has no ImageStream)")]
+        [Fact]
         public void FileButtonsAssignedWithReadWriteAndSaved()
         {
             DALUse.ExecuteSql("insert into emr_catalog_read_write (catalog_code,read_write,function_id) values ('01',1,'03')");

@@ -101,7 +101,7 @@ namespace SYSMANAGEWS.Tests
                 { "门诊病人ID号修改ToolStripMenuItem", "frmModifyPatient", "023" }, { "护理信息字典ToolStripMenuItem", "frmTemperDict", "024" },
                 { "模块图片维护ToolStripMenuItem", "frmAppPic", "025" }, { "功能点监控维护ToolStripMenuItem", "frmOperateMonitor", "026" },
                 { "删除异常登陆记录ToolStripMenuItem", "frmUserOnline", "027" }, { "功能点查询ToolStripMenuItem", "frmOperateLog", "028" },
-                { "toolStripMenuItem2", "frmUserPN", "029" }, { "toolStripMenuItem3", "frmModule", "030" },
+                { "toolStripMenuItem2", "frmUserPN", "029" }, { "toolStripMenuItem3", "frmModule", "030" }, { "toolStripMenuItem4", "frmFileBtton", "031" },
                 { "toolButton用户管理", "frmEmrSysUserManage", "032" },
                 { "toolButton角色组管理", "frmEmrSysRoleGroupManage", "033" }, { "toolButton模块特殊角色", "frmEmrSysAppSpecialRoleManage", "034" },
                 { "toolButton病案评分设置", "frmQualityControl", "035" }, { "toolButtonCommitTryMr", "frmCommitTryMr", "036" },
