@@ -1,4 +1,7 @@
+using System;
+using System.IO;
 using System.Windows.Forms;
+using ELBEREX.EmrSysDAL;
 
 namespace ELBEREX.SYSMANAGEWS
 {
@@ -10,6 +13,80 @@ namespace ELBEREX.SYSMANAGEWS
         public frmAutoFileDownloadMaintenance()
         {
             InitializeComponent();
+        }
+
+        private void frmAutoFileDownloadMaintenance_Load(object sender, EventArgs e)
+        {
+            dgvFile.RegisterExistHeaderColumn();
+            LoadFiles();
+        }
+
+        private void LoadFiles()
+        {
+            dgvFile.DataSource = DALUse.Query("select file_name,file_version,update_date_time from emr_auto_update_file order by file_name").Tables[0];
+        }
+
+        private static string EscapeSql(string value)
+        {
+            return value.Replace("'", "''");
+        }
+
+        private void toolStripInsert_Click(object sender, EventArgs e)
+        {
+            string strVersion = txtVersion.Text.Trim();
+            if (strVersion.Length == 0)
+            {
+                MessageBox.Show("请输入版本号！");
+                return;
+            }
+            OpenFileDialog dlg = new OpenFileDialog();
+            if (dlg.ShowDialog(this) != DialogResult.OK)
+            {
+                return;
+            }
+            try
+            {
+                byte[] fs = File.ReadAllBytes(dlg.FileName);
+                string strName = EscapeSql(Path.GetFileName(dlg.FileName));
+                string strSQL;
+                //ExecuteSqlInsertImg 只绑定文件参数 fs，文件名与版本按转义后的文本写入
+                if (DALUse.GetCount("select count(*) from emr_auto_update_file where file_name=@n", "n", Path.GetFileName(dlg.FileName)) > 0)
+                {
+                    strSQL = "update emr_auto_update_file set file_version='" + EscapeSql(strVersion) + "',file_content=" + DBCustomFunctionUse.GetParameterSign() + "fs,"
+                        + "update_date_time=" + DBCustomFunctionUse.ServerNowFunctionName() + " where file_name='" + strName + "'";
+                }
+                else
+                {
+                    strSQL = "insert into emr_auto_update_file(file_name,file_version,file_content,update_date_time) values('" + strName + "','"
+                        + EscapeSql(strVersion) + "'," + DBCustomFunctionUse.GetParameterSign() + "fs," + DBCustomFunctionUse.ServerNowFunctionName() + ")";
+                }
+                DALUse.ExecuteSqlInsertImg(strSQL, fs);
+                LoadFiles();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
+        }
+
+        private void toolStripDelete_Click(object sender, EventArgs e)
+        {
+            if (dgvFile.SelectedRows.Count == 0)
+            {
+                MessageBox.Show("请选择需要删除的文件！");
+                return;
+            }
+            string strName = dgvFile.SelectedRows[0].Cells["FILE_NAME"].Value.ToString();
+            if (MessageBox.Show("确定删除" + strName + "？", "信息提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+                DALUse.ExecuteSql("delete from emr_auto_update_file where file_name=@n", "n", strName);
+                LoadFiles();
+            }
+        }
+
+        private void toolStripButton3_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
     }
 }
