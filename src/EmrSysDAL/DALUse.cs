@@ -11,7 +11,7 @@ namespace ELBEREX.EmrSysDAL
     /// </summary>
     public static class DALUse
     {
-        private static readonly Regex DeleteWithoutFrom = new Regex(@"^\s*delete\s+(?!from\b)", RegexOptions.IgnoreCase);
+        private static readonly Regex DeleteWithoutFrom = new Regex(@"^\s*delete(?!\s+from\b)\s+", RegexOptions.IgnoreCase);
 
         private static NpgsqlConnection Open()
         {

@@ -119,12 +119,12 @@ namespace ELBEREX.SYSMANAGEWS
                 {
 
                     strSql = "select max(file_no) from mr_file_index where patient_id='" + SqlValue(strUid.Trim()) + "' and visit_id='" + SqlValue(strVid.Trim()) + "' ";
-                    object obj = DALUse.GetSingle(strSql);
+                    object obj = DALUse.GetSingle(strSql) ?? 0;
                     if (obj != null)
                     {
                         if (Char.IsDigit(obj.ToString(), 0))
                             intFno = int.Parse(obj.ToString());
-                        if (intFno > 0)
+                        if (intFno >= 0)
                         {
                             strSql = "SELECT PATIENT_ID,VISIT_ID,FILE_NO,FILE_NAME,TOPIC FROM MR_FILE_INDEX ";
                             strSql = strSql + "  WHERE PATIENT_ID = '" + SqlValue(strOid.Trim()) + "' AND ";
@@ -137,7 +137,7 @@ namespace ELBEREX.SYSMANAGEWS
                                     string strFname = string.Empty;
                                     intFno = intFno + 1;
                                  
-                                    strFname = GetFileName(Convert.ToInt32(drl[1].ToString()), intFno);
+                                    strFname = GetFileName(Convert.ToInt32(strVid.Trim()), intFno);
                                     strSql = "UPDATE MR_FILE_INDEX SET  PATIENT_ID = ";
                                     strSql = strSql + "'" + SqlValue(strUid.Trim()) + "',VISIT_ID = '" + SqlValue(strVid.Trim()) + "', ";
                                     strSql = strSql + " FILE_NO='" + intFno + "',FILE_NAME='" + SqlValue(strFname.Trim()) + "'";
