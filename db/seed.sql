@@ -90,7 +90,7 @@ insert into emr_catalog_dict (catalog_code,catalog_name,catalog_type,imageindex,
 insert into emr_catalog_function_dict (function_id,function_name) values ('01','新建'), ('02','打印'), ('03','删除');
 insert into emr_error_type (error_type_code,error_type) values ('1','病历书写'), ('2','病历时限');
 insert into emr_dict_master (class_code,class_name) values ('INPUTCODE','生成输入码的表');
-insert into emr_dict_detail (class_code,dict_code,dict_name,input_code,order_no,coding_schm) values ('INPUTCODE','dept_dict;dept_name;input_code','科室字典','KSZD','1','拼音');
+insert into emr_dict_detail (class_code,dict_code,dict_name,input_code,order_no,coding_schm) values ('INPUTCODE','01','dept_dict;dept_name;input_code','KSZD','1','拼音');
 insert into patient_id_ref (table_name,column_name,related_column_name,oper_type,serial_no) values
   ('pat_visit','patient_id','visit_id','M','1'), ('mr_index','patient_id','visit_id','M','2'), ('mr_on_line','patient_id','visit_id','M','3'),
   ('pats_in_hospital','patient_id','visit_id','M','4'), ('pat_master_index','patient_id','','D','5');

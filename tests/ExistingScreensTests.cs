@@ -168,7 +168,6 @@ namespace SYSMANAGEWS.Tests
         public void DictInputCodeWritesInitialsIntoTheCodeColumn()
         {
             DALUse.ExecuteSql("update dept_dict set input_code='X'");
-            DALUse.ExecuteSql("update emr_dict_detail set dict_name=dict_code where class_code='INPUTCODE'");
             var f = Ui.Open(new frmDictInputCode());
             Ui.Get<Button>(f, "btnQuery").PerformClick();
             Assert.Equal(new[] { "表名或字段名不能为空！" }, Ui.Messages);

@@ -56,43 +56,22 @@ namespace SYSMANAGEWS.Tests
             Assert.Equal(0, dgv.Rows.Count);
         }
 
-        /// <summary>
-        /// Runs a dialog's part after the timer tick that found the dialog, so that the windows it
-        /// opens (a nested dialog, a message box) are answered by later ticks.
-        /// </summary>
-        private static Action<Form> Later(Action<Form> act)
-        {
-            return f => f.BeginInvoke(new Action(() =>
-            {
-                try { act(f); } catch (Exception ex) { Ui.Error = Ui.Error ?? ex; }
-                f.Close();
-            }));
-        }
-
         [Fact]
         public void UserOnlineFromMainWindowDeletesTheSelectedLogin()
         {
             Login("系统管理员", "内科", Day);
             Login("系统管理员", "内科", Day.AddHours(1));
-            bool opened = false;
-            Ui.OnDialog = Later(main =>
+            Ui.FromMain("删除异常登陆记录ToolStripMenuItem", f =>
             {
-                Ui.OnDialog = Later(f =>
-                {
-                    opened = true;
-                    DataGridView dgv = Ui.Get<DataGridView>(f, "dgvUserOnline");
-                    Assert.Equal(2, dgv.Rows.Count);
-                    dgv.ClearSelection();
-                    dgv.Rows[1].Selected = true;
-                    string kept = dgv.Rows[0].Cells["LOGIN_TIME"].FormattedValue.ToString();
-                    Ui.Get<ToolStripButton>(f, "toolStripDelete").PerformClick();
-                    Assert.Equal(1, dgv.Rows.Count);
-                    Assert.Equal(kept, dgv.Rows[0].Cells["LOGIN_TIME"].FormattedValue.ToString());
-                });
-                Ui.Get<ToolStripMenuItem>(main, "删除异常登陆记录ToolStripMenuItem").PerformClick();
+                DataGridView dgv = Ui.Get<DataGridView>(f, "dgvUserOnline");
+                Assert.Equal(2, dgv.Rows.Count);
+                dgv.ClearSelection();
+                dgv.Rows[1].Selected = true;
+                string kept = dgv.Rows[0].Cells["LOGIN_TIME"].FormattedValue.ToString();
+                Ui.Get<ToolStripButton>(f, "toolStripDelete").PerformClick();
+                Assert.Equal(1, dgv.Rows.Count);
+                Assert.Equal(kept, dgv.Rows[0].Cells["LOGIN_TIME"].FormattedValue.ToString());
             });
-            SysManageWSModel.LoadSysManageWS();
-            Assert.True(opened);
             Assert.Equal(1, DALUse.GetCount("select count(*) from emr_user_login_log"));
         }
 

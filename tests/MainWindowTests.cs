@@ -9,24 +9,6 @@ namespace SYSMANAGEWS.Tests
 {
     public class MainWindowTests : DbTest
     {
-        /// <summary>
-        /// Opens the main window as the EMR shell does and runs the check while it is open. The check
-        /// is posted to the window's own loop: Mono's timer does not tick again inside its Tick, so
-        /// message boxes and dialogs opened from OnDialog itself would never be answered.
-        /// </summary>
-        internal static void InMain(Action<Form> check)
-        {
-            bool opened = false;
-            Ui.OnDialog = f => f.BeginInvoke(new Action(() =>
-            {
-                opened = true;
-                try { check(f); } catch (Exception ex) { Ui.Error = Ui.Error ?? ex; }
-                f.Close();
-            }));
-            SysManageWSModel.LoadSysManageWS();
-            Assert.True(opened);
-        }
-
         private static void Monitor(int from, int to)
         {
             for (int i = from; i <= to; i++)
@@ -42,7 +24,7 @@ namespace SYSMANAGEWS.Tests
         public void SyncItemsAskThenReportAndLog()
         {
             Monitor(10, 15);
-            InMain(main =>
+            Ui.InMain(main =>
             {
                 Ui.Answers.Enqueue(DialogResult.No);
                 Ui.Get<ToolStripMenuItem>(main, "同步账户UToolStripMenuItem").PerformClick();
@@ -70,7 +52,7 @@ namespace SYSMANAGEWS.Tests
                 DALUse.ExecuteSql("insert into pat_visit (patient_id,visit_id,discharge_date_time,follow_indicator,follow_interval_units,follow_interval) values ('P1',@v,'2024-01-31 10:00',1,@u,@n)",
                     "v", i + 1, "u", units[i], "n", intervals[i]);
             DateTime before = DateTime.Now.AddSeconds(-1);
-            InMain(main => Ui.Get<ToolStripButton>(main, "toolStripButton1").PerformClick());
+            Ui.InMain(main => Ui.Get<ToolStripButton>(main, "toolStripButton1").PerformClick());
             Assert.Equal("修正完毕！！", Ui.Messages[0]);
             var end = new List<object>();
             foreach (System.Data.DataRow r in DALUse.Query("select follow_over_date_time from pat_visit order by visit_id").Tables[0].Rows) end.Add(r[0]);
@@ -84,9 +66,9 @@ namespace SYSMANAGEWS.Tests
         [Fact]
         public void CommonQuestionShowsOnlyWhenSetToOne()
         {
-            InMain(main => Assert.False(Ui.Get<ToolStripMenuItem>(main, "tsmCommonQuestion").Available));
+            Ui.InMain(main => Assert.False(Ui.Get<ToolStripMenuItem>(main, "tsmCommonQuestion").Available));
             DALUse.ExecuteSql("insert into goal_setting_table (settingid,settingvalue) values ('20110111G001','1')");
-            InMain(main => Assert.True(Ui.Get<ToolStripMenuItem>(main, "tsmCommonQuestion").Available));
+            Ui.InMain(main => Assert.True(Ui.Get<ToolStripMenuItem>(main, "tsmCommonQuestion").Available));
         }
 
         [Fact]
@@ -111,7 +93,7 @@ namespace SYSMANAGEWS.Tests
                 { "查询打印日志ToolStripMenuItem", "frmFindPrint", "" }, { "特殊符号维护ToolStripMenuItem", "frmSpecialSymbolsMaintenance", "" },
                 { "维护自动更新文件ToolStripMenuItem", "frmAutoFileDownloadMaintenance", "" }, { "删除自动更新日志ToolStripMenuItem", "frmAutoFileDownloadDelete", "" } };
             bool closed = false;
-            InMain(main =>
+            Ui.InMain(main =>
             {
                 for (int i = 0; i < items.GetLength(0); i++)
                 {

@@ -35,19 +35,6 @@ namespace SYSMANAGEWS.Tests
             Ui.Get<Button>(f, name).PerformClick();
         }
 
-        /// <summary>
-        /// Acts on a modal window after the answering timer has returned (Mono does not tick it
-        /// again inside its own tick), then closes the window.
-        /// </summary>
-        private static Action<Form> Later(Action<Form> act)
-        {
-            return f => f.BeginInvoke(new Action(() =>
-            {
-                try { act(f); } catch (Exception ex) { Ui.Error = Ui.Error ?? ex; }
-                f.Close();
-            }));
-        }
-
         [Fact]
         public void MergeMovesTheVisitAndItsFilesToTheKeptPatient()
         {
@@ -122,29 +109,19 @@ namespace SYSMANAGEWS.Tests
             Patient("C2", "钱七", 1, "02");
             Sql("insert into mr_index (patient_id,visit_id,mr_status) values ('C1',1,'C'), ('C2',1,'C')");
             Sql("insert into mr_on_line_commit (patient_id,visit_id,status,request_doctor_id,dept_code,bed_no) values ('C1',1,'0','D1','01',5), ('C2',1,'0','D2','02',6)");
-            bool done = false;
-            Ui.OnDialog = Later(main =>
+            Ui.FromMain("撤销病案提交toolStripButton", f =>
             {
-                Ui.OnDialog = Later(f =>
-                {
-                    DataGridView dgv = Ui.Get<DataGridView>(f, "dgvPatient");
-                    Assert.Equal(2, dgv.Rows.Count);
-                    Ui.Get<ComboBox>(f, "cboDept").SelectedItem = "外科";
-                    Assert.Equal("C2", dgv.Rows[0].Cells["PATIENT_ID"].Value);
-                    Assert.Equal(1, dgv.Rows.Count);
-                    dgv.Rows[0].Selected = true;
-                    Click(f, "btnCancelCommit");
-                    Assert.Equal("撤销成功！", Ui.Messages[1]);
-                    Assert.Equal("C1", dgv.Rows[0].Cells["PATIENT_ID"].Value);
-                    Assert.Equal(1, dgv.Rows.Count);
-                    done = true;
-                });
-                ToolStripItem button = Ui.Get<ToolStripItem>(main, "撤销病案提交toolStripButton");
-                Assert.True(button.Available);
-                button.PerformClick();
+                DataGridView dgv = Ui.Get<DataGridView>(f, "dgvPatient");
+                Assert.Equal(2, dgv.Rows.Count);
+                Ui.Get<ComboBox>(f, "cboDept").SelectedItem = "外科";
+                Assert.Equal("C2", dgv.Rows[0].Cells["PATIENT_ID"].Value);
+                Assert.Equal(1, dgv.Rows.Count);
+                dgv.Rows[0].Selected = true;
+                Click(f, "btnCancelCommit");
+                Assert.Equal("撤销成功！", Ui.Messages[1]);
+                Assert.Equal("C1", dgv.Rows[0].Cells["PATIENT_ID"].Value);
+                Assert.Equal(1, dgv.Rows.Count);
             });
-            SysManageWSModel.LoadSysManageWS();
-            Assert.True(done);
             Assert.Equal("C2:D2:6", One("select string_agg(patient_id||':'||request_doctor_id||':'||bed_no,',') from mr_on_line"));
             Assert.Equal("C1", One("select string_agg(patient_id,',') from mr_on_line_commit"));
             Assert.Equal("C1:C,C2:O", One("select string_agg(patient_id||':'||mr_status,',' order by patient_id) from mr_index"));

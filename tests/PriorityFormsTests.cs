@@ -33,25 +33,6 @@ namespace SYSMANAGEWS.Tests
             return (string)DALUse.GetSingle("select string_agg(user_dept,',' order by user_dept) from user_dept where user_id=@u", "u", userId);
         }
 
-        /// <summary>Runs act on a dialog, then closes it.</summary>
-        private static Action<Form> Later(Action<Form> act)
-        {
-            return f => { act(f); f.Close(); };
-        }
-
-        /// <summary>Starts the main window as the EMR shell does, clicks item and runs check on the dialog it opens.</summary>
-        private static void FromMain(string item, Action<Form> check)
-        {
-            bool opened = false;
-            Ui.OnDialog = Later(main =>
-            {
-                Ui.OnDialog = Later(f => { opened = true; check(f); });
-                Click(main, item);
-            });
-            SysManageWSModel.LoadSysManageWS();
-            Assert.True(opened);
-        }
-
         /// <summary>Whether a freshly started main window shows each item.</summary>
         private static bool[] MainShows(params string[] items)
         {
@@ -64,7 +45,7 @@ namespace SYSMANAGEWS.Tests
         [Fact]
         public void UserAddedAndEditedFromTheMenuKeepsItsDepartment()
         {
-            FromMain("用户管理ToolStripMenuItem", f =>
+            Ui.FromMain("用户管理ToolStripMenuItem", f =>
             {
                 Click(f, "toolStripInsert");
                 Ui.Get<TextBox>(f, "txtDB_USER").Text = "ZHANG";

@@ -9,15 +9,6 @@ namespace SYSMANAGEWS.Tests
 {
     public class StartTests : DbTest
     {
-        /// <summary>Starts the module as the EMR shell does and checks the main window while it is open.</summary>
-        private static void OpenMain(Action<Form> check)
-        {
-            bool opened = false;
-            Ui.OnDialog = f => { opened = true; check(f); f.Close(); };
-            SysManageWSModel.LoadSysManageWS();
-            Assert.True(opened);
-        }
-
         private static bool Shown(Form f, string name)
         {
             return Ui.Get<ToolStripItem>(f, name).Available;
@@ -27,7 +18,7 @@ namespace SYSMANAGEWS.Tests
         public void MainWindowShowsWhatTheRoleGroupGrants()
         {
             DALUse.ExecuteSql("delete from emr_role_group_menu where menu_name='合并病人IDToolStripMenuItem'");
-            OpenMain(main =>
+            Ui.InMain(main =>
             {
                 Assert.True(Shown(main, "科室维护ToolStripMenuItem"));
                 Assert.False(Shown(main, "合并病人IDToolStripMenuItem"));
@@ -41,7 +32,7 @@ namespace SYSMANAGEWS.Tests
         public void SpecialRole025LosesTheToolbar()
         {
             DALUse.ExecuteSql("insert into users_vs_app_special_role (user_id,app_special_role_id) values ('admin','025')");
-            OpenMain(main =>
+            Ui.InMain(main =>
             {
                 Assert.False(Ui.Get<ToolStrip>(main, "toolStrip1").Visible);
                 Assert.False(Shown(main, "用户管理ToolStripMenuItem"));

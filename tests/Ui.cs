@@ -44,6 +44,7 @@ namespace SYSMANAGEWS.Tests
 
         private static void Tick(object sender, EventArgs e)
         {
+            handled.RemoveWhere(f => !f.Visible);
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!f.Modal || !f.Visible || !handled.Add(f)) continue;
@@ -95,6 +96,27 @@ namespace SYSMANAGEWS.Tests
             FileDialog owner = (FileDialog)dialog.GetType().GetField("owner", flags).GetValue(dialog);
             ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(owner)).Text = path;
             ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(owner)).PerformClick();
+        }
+
+        /// <summary>Starts the module as the EMR shell does and runs check on the main window while it is open.</summary>
+        public static void InMain(Action<Form> check)
+        {
+            bool opened = false;
+            OnDialog = main => { opened = true; check(main); main.Close(); };
+            ELBEREX.SYSMANAGEWS.SysManageWSModel.LoadSysManageWS();
+            Assert.True(opened);
+        }
+
+        /// <summary>Clicks a menu item or toolbar button of the main window and runs check on the dialog it opens.</summary>
+        public static void FromMain(string item, Action<Form> check)
+        {
+            bool opened = false;
+            InMain(main =>
+            {
+                OnDialog = f => { opened = true; check(f); f.Close(); };
+                Get<ToolStripItem>(main, item).PerformClick();
+            });
+            Assert.True(opened);
         }
 
         public static T Open<T>(T form) where T : Form

@@ -116,11 +116,15 @@ namespace ELBEREX.EmrSysDAL
         }
 
         /// <summary>
-        /// 执行带图像/文件参数 fs 的语句
+        /// 执行带图像/文件参数 fs 的语句；values 为其余参数（新写的 SQL 用）
         /// </summary>
-        public static int ExecuteSqlInsertImg(string strSQL, byte[] fs)
+        public static int ExecuteSqlInsertImg(string strSQL, byte[] fs, params object[] values)
         {
-            return ExecuteSql(strSQL, "fs", fs);
+            object[] all = new object[values.Length + 2];
+            all[0] = "fs";
+            all[1] = fs;
+            values.CopyTo(all, 2);
+            return ExecuteSql(strSQL, all);
         }
     }
 }

@@ -26,11 +26,6 @@ namespace ELBEREX.SYSMANAGEWS
             dgvFile.DataSource = DALUse.Query("select file_name,file_version,update_date_time from emr_auto_update_file order by file_name").Tables[0];
         }
 
-        private static string EscapeSql(string value)
-        {
-            return value.Replace("'", "''");
-        }
-
         private void toolStripInsert_Click(object sender, EventArgs e)
         {
             string strVersion = txtVersion.Text.Trim();
@@ -47,20 +42,19 @@ namespace ELBEREX.SYSMANAGEWS
             try
             {
                 byte[] fs = File.ReadAllBytes(dlg.FileName);
-                string strName = EscapeSql(Path.GetFileName(dlg.FileName));
+                string strName = Path.GetFileName(dlg.FileName);
                 string strSQL;
-                //ExecuteSqlInsertImg 只绑定文件参数 fs，文件名与版本按转义后的文本写入
-                if (DALUse.GetCount("select count(*) from emr_auto_update_file where file_name=@n", "n", Path.GetFileName(dlg.FileName)) > 0)
+                if (DALUse.GetCount("select count(*) from emr_auto_update_file where file_name=@n", "n", strName) > 0)
                 {
-                    strSQL = "update emr_auto_update_file set file_version='" + EscapeSql(strVersion) + "',file_content=" + DBCustomFunctionUse.GetParameterSign() + "fs,"
-                        + "update_date_time=" + DBCustomFunctionUse.ServerNowFunctionName() + " where file_name='" + strName + "'";
+                    strSQL = "update emr_auto_update_file set file_version=@v,file_content=" + DBCustomFunctionUse.GetParameterSign() + "fs,"
+                        + "update_date_time=" + DBCustomFunctionUse.ServerNowFunctionName() + " where file_name=@n";
                 }
                 else
                 {
-                    strSQL = "insert into emr_auto_update_file(file_name,file_version,file_content,update_date_time) values('" + strName + "','"
-                        + EscapeSql(strVersion) + "'," + DBCustomFunctionUse.GetParameterSign() + "fs," + DBCustomFunctionUse.ServerNowFunctionName() + ")";
+                    strSQL = "insert into emr_auto_update_file(file_name,file_version,file_content,update_date_time) values(@n,@v,"
+                        + DBCustomFunctionUse.GetParameterSign() + "fs," + DBCustomFunctionUse.ServerNowFunctionName() + ")";
                 }
-                DALUse.ExecuteSqlInsertImg(strSQL, fs);
+                DALUse.ExecuteSqlInsertImg(strSQL, fs, "n", strName, "v", strVersion);
                 LoadFiles();
             }
             catch (Exception ex)
