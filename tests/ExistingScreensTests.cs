@@ -15,13 +15,6 @@ namespace SYSMANAGEWS.Tests
 {
     public class ExistingScreensTests : DbTest
     {
-        private static void Pick(DataGridView dgv, string column, string value)
-        {
-            DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value);
-            dgv.CurrentCell = row.Cells[column];
-            row.Selected = true;
-        }
-
         private static object One(string sql, params object[] values)
         {
             return DALUse.GetSingle(sql, values);
@@ -35,7 +28,7 @@ namespace SYSMANAGEWS.Tests
             var f = Ui.Open(new frmEmrDict());
             DataGridView master = Ui.Get<DataGridView>(f, "dgvDict_Master"), detail = Ui.Get<DataGridView>(f, "dgvDict_Detail");
             Assert.Equal(2, master.Rows.Count);
-            Pick(master, "ITEM_CODE", "SEX");
+            Ui.SelectRow(master, "ITEM_CODE", "SEX");
             Assert.Equal("男", detail.Rows.Cast<DataGridViewRow>().Single().Cells["DICT_NAME"].Value);
             Ui.Get<ToolStripButton>(f, "toolStripInsert").PerformClick();
             Ui.Get<TextBox>(f, "txtDICT_CODE").Text = "2";
@@ -51,11 +44,11 @@ namespace SYSMANAGEWS.Tests
             Assert.Equal("女", One("select dict_name from emr_dict_detail where class_code='SEX' and dict_code='2'"));
             Assert.Equal(2, detail.Rows.Count);
 
-            Pick(detail, "DICT_CODE", "1");
+            Ui.SelectRow(detail, "DICT_CODE", "1");
             Ui.Get<TextBox>(f, "txtDICT_NAME").Text = "男性";
             Ui.Get<ToolStripButton>(f, "toolStripUpdate").PerformClick();
             Assert.Equal("男性", One("select dict_name from emr_dict_detail where class_code='SEX' and dict_code='1'"));
-            Pick(detail, "DICT_CODE", "2");
+            Ui.SelectRow(detail, "DICT_CODE", "2");
             Ui.Answers.Enqueue(DialogResult.No);
             Ui.Get<ToolStripButton>(f, "toolStripDelete").PerformClick();
             Assert.Equal(2, DALUse.GetCount("select count(*) from emr_dict_detail where class_code='SEX'"));
@@ -100,12 +93,12 @@ namespace SYSMANAGEWS.Tests
             DataGridView outs = Ui.Get<DataGridView>(f, "dgvOutOperateMonitor"), ons = Ui.Get<DataGridView>(f, "dgvOnOperateMonitor");
             Assert.Equal(26, outs.Rows.Count);
             Assert.Equal("010", ons.Rows[0].Cells[1].Value);
-            Pick(outs, "OPERATE_ID", "020");
+            Ui.SelectRow(outs, "OPERATE_ID", "020");
             Ui.Get<Button>(f, "btnInsert").PerformClick();
             Assert.Equal("010,020", One("select string_agg(operate_id,',' order by operate_id) from emr_user_operate_monitor"));
             Assert.Equal(25, outs.Rows.Count);
             Assert.Equal(2, ons.Rows.Count);
-            Pick(ons, "dataGridViewTextBoxColumn2", "010");
+            Ui.SelectRow(ons, "dataGridViewTextBoxColumn2", "010");
             Ui.Get<Button>(f, "btnDelete").PerformClick();
             Assert.Equal("020", One("select string_agg(operate_id,',') from emr_user_operate_monitor"));
             Assert.Equal(26, outs.Rows.Count);
@@ -151,7 +144,7 @@ namespace SYSMANAGEWS.Tests
             DataGridView dept = Ui.Get<DataGridView>(f, "dgvDept");
             Assert.Equal("外科", dept.Rows.Cast<DataGridViewRow>().Single().Cells["DEPT_NAME"].Value);
             Assert.Equal(new DateTime(2024, 6, 1), dept.Rows[0].Cells["DEPT_EMR_DATE_TIME"].Value);
-            Pick(dept, "DEPT_CODE", "02");
+            Ui.SelectRow(dept, "DEPT_CODE", "02");
             Ui.Get<Button>(f, "btnSearch").PerformClick();
             Assert.Equal(1, Ui.Get<DataGridView>(f, "dataGridView1").Rows.Count);
             Assert.Equal("1", Ui.Get<Label>(f, "lblRecord").Text);

@@ -16,11 +16,6 @@ namespace SYSMANAGEWS.Tests
             DALUse.ExecuteSql("insert into emr_user_login_log (user_name,dept_name,login_time,last_synchro_time) values (@u,@d,@t,@t)", "u", user, "d", dept, "t", at);
         }
 
-        private static void Pick(ComboBox cmb, string text)
-        {
-            cmb.SelectedIndex = cmb.FindStringExact(text);
-        }
-
         private static void Range(Form f, DateTime from, DateTime to)
         {
             Ui.Get<DateTimePicker>(f, "dtpFrom").Value = from;
@@ -45,10 +40,10 @@ namespace SYSMANAGEWS.Tests
             DataGridView dgv = Ui.Get<DataGridView>(f, "dgvLoginLog");
             Assert.Equal(3, dgv.Rows.Count);
             Range(f, Day.AddDays(-30), Day);
-            Pick(Ui.Get<ComboBox>(f, "cmbDept"), "内科");
+            Ui.Pick(f, "cmbDept", "内科");
             Ui.Get<ToolStripButton>(f, "toolStripQuery").PerformClick();
             Assert.Equal("系统管理员,张三", Column(dgv, "USER_NAME"));
-            Pick(Ui.Get<ComboBox>(f, "cmbUser"), "张三");
+            Ui.Pick(f, "cmbUser", "张三");
             Ui.Get<ToolStripButton>(f, "toolStripQuery").PerformClick();
             Assert.Equal("张三", Column(dgv, "USER_NAME"));
             Range(f, Day.AddDays(-1), Day);
@@ -101,11 +96,11 @@ namespace SYSMANAGEWS.Tests
             Ui.Get<ToolStripButton>(f, "toolStripQuery").PerformClick();
             Assert.Equal("功能点查询,删除异常登陆记录,", Column(dgv, "OPERATE_DESC"));
             Assert.Equal("系统维护工作站", dgv.Rows[0].Cells["DESCRIPTION"].Value);
-            Pick(Ui.Get<ComboBox>(f, "cmbModule"), "医生工作站");
+            Ui.Pick(f, "cmbModule", "医生工作站");
             Ui.Get<ToolStripButton>(f, "toolStripQuery").PerformClick();
             Assert.Equal("张三", Column(dgv, "USER_NAME"));
-            Pick(Ui.Get<ComboBox>(f, "cmbModule"), "");
-            Pick(Ui.Get<ComboBox>(f, "cmbUser"), "系统管理员");
+            Ui.Pick(f, "cmbModule", "");
+            Ui.Pick(f, "cmbUser", "系统管理员");
             Range(f, Day.AddDays(-10), Day.AddDays(-1));
             Ui.Get<ToolStripButton>(f, "toolStripQuery").PerformClick();
             Assert.Equal(0, dgv.Rows.Count);

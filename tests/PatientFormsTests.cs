@@ -30,11 +30,6 @@ namespace SYSMANAGEWS.Tests
             Ui.Get<TextBox>(f, name).Text = text;
         }
 
-        private static void Click(Form f, string name)
-        {
-            Ui.Get<Button>(f, name).PerformClick();
-        }
-
         [Fact]
         public void MergeMovesTheVisitAndItsFilesToTheKeptPatient()
         {
@@ -47,10 +42,10 @@ namespace SYSMANAGEWS.Tests
             SetText(f, "txtVisitID", "2");
             SetText(f, "txtMergePatientID", "B1");
             SetText(f, "txtMergeVisitID", "1");
-            Click(f, "btnMergeQuery");
+            Ui.Click(f, "btnMergeQuery");
             Assert.Contains("张叁", Ui.Get<TextBox>(f, "txtMergePatientInfo").Text);
             Assert.Contains("44岁", Ui.Get<TextBox>(f, "txtMergePatientInfo").Text);
-            Click(f, "btnMerge");
+            Ui.Click(f, "btnMerge");
             Assert.Equal("合并成功！", Ui.Messages[1]);
             Assert.Equal("1:2_1:入院记录,2:2_2:病程记录", One("select string_agg(file_no||':'||file_name||':'||topic,',' order by file_no) from mr_file_index where patient_id='A1' and visit_id=2"));
             Assert.Equal("1,2", One("select string_agg(visit_id::text,',' order by visit_id) from pat_visit where patient_id='A1'"));
@@ -65,7 +60,7 @@ namespace SYSMANAGEWS.Tests
             frmMergePatient f = Ui.Open(new frmMergePatient());
             SetText(f, "txtPatientID", "A1");
             SetText(f, "txtMergePatientID", " A1");
-            Click(f, "btnMerge");
+            Ui.Click(f, "btnMerge");
             Assert.Equal(new[] { "保留的病人ID和被合并的病人ID不能相同！" }, Ui.Messages);
             Assert.Equal(1, DALUse.GetCount("select count(*) from pat_master_index where patient_id='A1'"));
         }
@@ -78,11 +73,11 @@ namespace SYSMANAGEWS.Tests
             Sql("insert into patient_id_ref (table_name,column_name,related_column_name,oper_type,serial_no) values ('emr_print_log','patient_id','','U','6')");
             frmModifyPatient f = Ui.Open(new frmModifyPatient());
             SetText(f, "txtOldPatientID", "M1");
-            Click(f, "btnQuery");
+            Ui.Click(f, "btnQuery");
             Assert.Equal("李四", Ui.Get<TextBox>(f, "txtName").Text);
             Assert.Equal("1980-03-01", Ui.Get<TextBox>(f, "txtDateOfBirth").Text);
             SetText(f, "txtNewPatientID", "M2");
-            Click(f, "btnModify");
+            Ui.Click(f, "btnModify");
             Assert.Equal("修改成功！", Ui.Messages[1]);
             Assert.Equal("李四", One("select string_agg(name,',') from pat_master_index where patient_id='M2'"));
             Assert.Equal(0, DALUse.GetCount("select count(*) from pat_master_index where patient_id='M1'"));
@@ -97,7 +92,7 @@ namespace SYSMANAGEWS.Tests
             frmModifyPatient f = Ui.Open(new frmModifyPatient());
             SetText(f, "txtOldPatientID", "M1");
             SetText(f, "txtNewPatientID", "M2");
-            Click(f, "btnModify");
+            Ui.Click(f, "btnModify");
             Assert.Equal(new[] { "新病人ID已经存在！" }, Ui.Messages);
             Assert.Equal("李四", One("select name from pat_master_index where patient_id='M1'"));
         }
@@ -117,7 +112,7 @@ namespace SYSMANAGEWS.Tests
                 Assert.Equal("C2", dgv.Rows[0].Cells["PATIENT_ID"].Value);
                 Assert.Equal(1, dgv.Rows.Count);
                 dgv.Rows[0].Selected = true;
-                Click(f, "btnCancelCommit");
+                Ui.Click(f, "btnCancelCommit");
                 Assert.Equal("撤销成功！", Ui.Messages[1]);
                 Assert.Equal("C1", dgv.Rows[0].Cells["PATIENT_ID"].Value);
                 Assert.Equal(1, dgv.Rows.Count);
@@ -131,7 +126,7 @@ namespace SYSMANAGEWS.Tests
         public void CancelRefusesWhenNothingIsSelected()
         {
             frmCancelMrCommit f = Ui.Open(new frmCancelMrCommit());
-            Click(f, "btnCancelCommit");
+            Ui.Click(f, "btnCancelCommit");
             Assert.Equal(new[] { "请选择要撤销的病历！" }, Ui.Messages);
         }
 
@@ -142,7 +137,7 @@ namespace SYSMANAGEWS.Tests
             Sql("insert into emr_online_monitor (patient_id,visit_id,monitor_item) values ('V1',1,'首次病程'), ('V1',2,'首次病程'), ('X1',1,'入院记录')");
             Form f = Ui.Open(new frmUpdateEmrOnlineMonitorErrorData());
             Assert.Equal(2, Ui.Get<DataGridView>(f, "dgvMonitor").Rows.Count);
-            Click(f, "btnRepair");
+            Ui.Click(f, "btnRepair");
             Assert.Equal("修复完毕，共删除2条数据！", Ui.Messages[1]);
             Assert.Equal("V1:1", One("select string_agg(patient_id||':'||visit_id,',') from emr_online_monitor"));
             Assert.Equal("0", Ui.Get<Label>(f, "lblRecord").Text);
@@ -152,7 +147,7 @@ namespace SYSMANAGEWS.Tests
         public void RepairRefusesWhenThereIsNothingToRepair()
         {
             Form f = Ui.Open(new frmUpdateEmrOnlineMonitorErrorData());
-            Click(f, "btnRepair");
+            Ui.Click(f, "btnRepair");
             Assert.Equal(new[] { "没有需要修复的数据！" }, Ui.Messages);
         }
     }

@@ -11,17 +11,6 @@ namespace SYSMANAGEWS.Tests
 {
     public class PriorityFormsTests : DbTest
     {
-        private static void Click(Form f, string name)
-        {
-            Ui.Get<ToolStripItem>(f, name).PerformClick();
-        }
-
-        private static void Pick(Form f, string combo, string text)
-        {
-            ComboBox cbo = Ui.Get<ComboBox>(f, combo);
-            cbo.SelectedIndex = cbo.FindStringExact(text);
-        }
-
         private static void Select(Form f, string grid, int row)
         {
             DataGridView dgv = Ui.Get<DataGridView>(f, grid);
@@ -37,8 +26,7 @@ namespace SYSMANAGEWS.Tests
         private static bool[] MainShows(params string[] items)
         {
             bool[] shown = null;
-            Ui.OnDialog = main => { shown = items.Select(i => Ui.Get<ToolStripItem>(main, i).Available).ToArray(); main.Close(); };
-            SysManageWSModel.LoadSysManageWS();
+            Ui.InMain(main => shown = items.Select(i => Ui.Get<ToolStripItem>(main, i).Available).ToArray());
             return shown;
         }
 
@@ -47,17 +35,17 @@ namespace SYSMANAGEWS.Tests
         {
             Ui.FromMain("用户管理ToolStripMenuItem", f =>
             {
-                Click(f, "toolStripInsert");
+                Ui.Click(f, "toolStripInsert");
                 Ui.Get<TextBox>(f, "txtDB_USER").Text = "ZHANG";
                 Ui.Get<TextBox>(f, "txtUSER_ID").Text = "1001";
                 Ui.Get<TextBox>(f, "txtUSER_NAME").Text = "张三";
-                Pick(f, "cboDept", "外科");
-                Click(f, "toolStripSave");
+                Ui.Pick(f, "cboDept", "外科");
+                Ui.Click(f, "toolStripSave");
                 Assert.Equal("02", Depts("1001"));
-                Click(f, "toolStripUpdate");
+                Ui.Click(f, "toolStripUpdate");
                 Ui.Get<TextBox>(f, "txtUSER_NAME").Text = "张三丰";
-                Pick(f, "cboDept", "儿科");
-                Click(f, "toolStripSave");
+                Ui.Pick(f, "cboDept", "儿科");
+                Ui.Click(f, "toolStripSave");
                 Assert.Equal(1, Ui.Get<DataGridView>(f, "dgvUserDept").Rows.Count);
             });
             Assert.Equal(new[] { "保存成功！", "保存成功！" }, Ui.Messages);
@@ -70,7 +58,7 @@ namespace SYSMANAGEWS.Tests
         {
             Form f = Ui.Open(new frmEmrSysUserManage());
             Select(f, "dgvUser", 0);
-            Pick(f, "cboUserDept", "儿科");
+            Ui.Pick(f, "cboUserDept", "儿科");
             Ui.Get<Button>(f, "btnAddDept").PerformClick();
             Assert.Equal("01,03", Depts("admin"));
             Assert.Equal(2, Ui.Get<DataGridView>(f, "dgvUserDept").Rows.Count);
@@ -83,11 +71,11 @@ namespace SYSMANAGEWS.Tests
         public void LoginNameInUseIsRefused()
         {
             Form f = Ui.Open(new frmEmrSysUserManage());
-            Click(f, "toolStripInsert");
+            Ui.Click(f, "toolStripInsert");
             Ui.Get<TextBox>(f, "txtDB_USER").Text = "ADMIN";
             Ui.Get<TextBox>(f, "txtUSER_ID").Text = "1002";
             Ui.Get<TextBox>(f, "txtUSER_NAME").Text = "李四";
-            Click(f, "toolStripSave");
+            Ui.Click(f, "toolStripSave");
             Assert.Equal(new[] { "登录名已经存在，请重新输入！" }, Ui.Messages);
             Assert.Equal(1, DALUse.GetCount("select count(*) from users"));
         }
@@ -98,16 +86,16 @@ namespace SYSMANAGEWS.Tests
             Form f = Ui.Open(new frmEmrSysRoleGroupManage());
             Ui.Get<TextBox>(f, "txtROLE_GROUP_ID").Text = "02";
             Ui.Get<TextBox>(f, "txtROLE_GROUP_NAME").Text = "病案室";
-            Click(f, "toolStripInsert");
-            Pick(f, "cboUser", "1003 王五");
+            Ui.Click(f, "toolStripInsert");
+            Ui.Pick(f, "cboUser", "1003 王五");
             Ui.Get<Button>(f, "btnAddUser").PerformClick();
             CheckedListBox clb = Ui.Get<CheckedListBox>(f, "clbMenu");
             clb.SetItemChecked(clb.FindStringExact("合并病人"), true);
-            Click(f, "toolStripSave");
+            Ui.Click(f, "toolStripSave");
             EmrSysPubVar.setUserID("1003");
             Assert.Equal(new[] { true, false }, MainShows("合并病人IDToolStripMenuItem", "科室维护ToolStripMenuItem"));
             clb.SetItemChecked(clb.FindStringExact("合并病人"), false);
-            Click(f, "toolStripSave");
+            Ui.Click(f, "toolStripSave");
             Assert.Equal(new[] { false }, MainShows("合并病人IDToolStripMenuItem"));
         }
 
@@ -119,9 +107,9 @@ namespace SYSMANAGEWS.Tests
             CheckedListBox clb = Ui.Get<CheckedListBox>(f, "clbMenu");
             Assert.Equal(clb.Items.Count - 1, clb.CheckedIndices.Count);
             Ui.Get<TextBox>(f, "txtROLE_GROUP_NAME").Text = "管理员";
-            Click(f, "toolStripUpdate");
+            Ui.Click(f, "toolStripUpdate");
             Assert.Equal("管理员", DALUse.GetSingle("select role_group_name from emr_role_group"));
-            Click(f, "toolStripDelete");
+            Ui.Click(f, "toolStripDelete");
             Assert.Equal(0, DALUse.GetCount("select (select count(*) from emr_role_group)+(select count(*) from emr_role_group_user)+(select count(*) from emr_role_group_menu)"));
             Assert.Equal(0, Ui.Get<DataGridView>(f, "dgvRoleGroup").Rows.Count);
         }
@@ -132,7 +120,7 @@ namespace SYSMANAGEWS.Tests
             Form f = Ui.Open(new frmEmrSysRoleGroupManage());
             Ui.Get<TextBox>(f, "txtROLE_GROUP_ID").Text = "01";
             Ui.Get<TextBox>(f, "txtROLE_GROUP_NAME").Text = "医生";
-            Click(f, "toolStripInsert");
+            Ui.Click(f, "toolStripInsert");
             Assert.Equal(new[] { "编号已经存在，请重新输入编号！" }, Ui.Messages);
             Assert.Equal(1, DALUse.GetCount("select count(*) from emr_role_group"));
         }
@@ -144,8 +132,8 @@ namespace SYSMANAGEWS.Tests
             Ui.Get<TextBox>(f, "txtAPP_SPECIAL_ROLE_ID").Text = "025";
             Ui.Get<TextBox>(f, "txtROLE_VALUE").Text = "1";
             Ui.Get<TextBox>(f, "txtROLE_NAME").Text = "只读";
-            Click(f, "toolStripInsert");
-            Pick(f, "cboUser", "admin 系统管理员");
+            Ui.Click(f, "toolStripInsert");
+            Ui.Pick(f, "cboUser", "admin 系统管理员");
             Ui.Get<Button>(f, "btnAddUser").PerformClick();
             using (frmSysManageWS main = new frmSysManageWS())
             {
@@ -165,9 +153,9 @@ namespace SYSMANAGEWS.Tests
             Select(f, "dgvSpecialRole", 0);
             Assert.Equal(1, Ui.Get<DataGridView>(f, "dgvRoleUser").Rows.Count);
             Ui.Get<TextBox>(f, "txtROLE_NAME").Text = "新名";
-            Click(f, "toolStripUpdate");
+            Ui.Click(f, "toolStripUpdate");
             Assert.Equal("SYSMANAGEWS1新名", DALUse.GetSingle("select application||role_value||role_name from app_special_role"));
-            Click(f, "toolStripDelete");
+            Ui.Click(f, "toolStripDelete");
             Assert.Equal(0, DALUse.GetCount("select (select count(*) from app_special_role)+(select count(*) from users_vs_app_special_role)"));
         }
 
@@ -177,7 +165,7 @@ namespace SYSMANAGEWS.Tests
             DALUse.ExecuteSql("insert into app_special_role (app_special_role_id,application,role_value,role_name) values ('031','SYSMANAGEWS','1','旧名')");
             Form f = Ui.Open(new frmEmrSysAppSpecialRoleManage());
             Ui.Get<TextBox>(f, "txtAPP_SPECIAL_ROLE_ID").Text = "031";
-            Click(f, "toolStripInsert");
+            Ui.Click(f, "toolStripInsert");
             Assert.Equal(new[] { "编号已经存在，请重新输入编号！" }, Ui.Messages);
             Assert.Equal(1, DALUse.GetCount("select count(*) from app_special_role"));
         }

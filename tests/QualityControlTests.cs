@@ -8,19 +8,6 @@ namespace SYSMANAGEWS.Tests
 {
     public class QualityControlTests : DbTest
     {
-        private static void Select(DataGridView g, string column, string value)
-        {
-            DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells[column].Value.ToString() == value);
-            g.CurrentCell = row.Cells[column];
-            Application.DoEvents();
-        }
-
-        private static void Click(Form f, string button)
-        {
-            Ui.Get<ToolStripButton>(f, button).PerformClick();
-            Application.DoEvents();
-        }
-
         private static object Error(string type, string code, string column)
         {
             return DALUse.GetSingle("select " + column + " from emr_error_dict where error_type_code=@t and error_code=@c", "t", type, "c", code);
@@ -33,34 +20,34 @@ namespace SYSMANAGEWS.Tests
             frmQualityControl f = Ui.Open(new frmQualityControl());
             ComboBox type = Ui.Get<ComboBox>(f, "cboERROR_TYPE");
             type.SelectedValue = "1";
-            Click(f, "toolStripInsert");
+            Ui.Click(f, "toolStripInsert");
             Assert.Equal("4", Ui.Get<TextBox>(f, "txtERROR_CODE").Text);
             type.SelectedValue = "2";
             Assert.Equal("1", Ui.Get<TextBox>(f, "txtERROR_CODE").Text);
             Ui.Get<TextBox>(f, "txtERROR_NAME").Text = "超时";
             Ui.Get<TextBox>(f, "txtERROR_SCORE").Text = "5";
-            Click(f, "toolStripSave");
+            Ui.Click(f, "toolStripSave");
             Assert.Equal("超时", Error("2", "1", "error_name"));
             Assert.Equal("1", Error("2", "1", "is_check_error"));
 
-            Click(f, "toolStripInsert");
+            Ui.Click(f, "toolStripInsert");
             type.SelectedValue = "1";
             Ui.Get<TextBox>(f, "txtERROR_CODE").Text = "3";
-            Click(f, "toolStripSave");
+            Ui.Click(f, "toolStripSave");
             Assert.Equal("代码已经存在，请重新输入代码！", Ui.Messages.Last());
 
             DataGridView grid = Ui.Get<DataGridView>(f, "dgvError");
-            Select(grid, "ERROR_NAME", "超时");
-            Click(f, "toolStripUpdate");
+            Ui.SelectRow(grid, "ERROR_NAME", "超时");
+            Ui.Click(f, "toolStripUpdate");
             Ui.Get<TextBox>(f, "txtERROR_NAME").Text = "病程超时";
             Ui.Get<ComboBox>(f, "cboIS_CHECK_ERROR").SelectedIndex = 1;
-            Click(f, "toolStripSave");
+            Ui.Click(f, "toolStripSave");
             Assert.Equal("病程超时", Error("2", "1", "error_name"));
             Assert.Equal("0", Error("2", "1", "is_check_error"));
             Assert.Equal("多项", grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["ERROR_NAME"].Value.ToString() == "病程超时").Cells["IS_CHECK_ERROR"].FormattedValue);
 
-            Select(grid, "ERROR_NAME", "病程超时");
-            Click(f, "toolStripDelete");
+            Ui.SelectRow(grid, "ERROR_NAME", "病程超时");
+            Ui.Click(f, "toolStripDelete");
             Assert.Null(Error("2", "1", "error_name"));
             Assert.Equal(1, grid.Rows.Count);
         }
@@ -69,9 +56,9 @@ namespace SYSMANAGEWS.Tests
         public void QualityControlRefusesAnEmptyCode()
         {
             frmQualityControl f = Ui.Open(new frmQualityControl());
-            Click(f, "toolStripInsert");
+            Ui.Click(f, "toolStripInsert");
             Ui.Get<TextBox>(f, "txtERROR_CODE").Text = "";
-            Click(f, "toolStripSave");
+            Ui.Click(f, "toolStripSave");
             Assert.Equal("请选择类别并填写代码！", Ui.Messages.Last());
             Assert.Equal(0, DALUse.GetCount("select count(*) from emr_error_dict"));
         }
@@ -84,22 +71,22 @@ namespace SYSMANAGEWS.Tests
             Ui.Get<ComboBox>(f, "cboERROR_TYPE").SelectedValue = "1";
             DataGridView grid = Ui.Get<DataGridView>(f, "dgvError");
             Assert.Equal(1, grid.Rows.Count);
-            Click(f, "toolStripInsert");
+            Ui.Click(f, "toolStripInsert");
             Assert.Equal("3", Ui.Get<TextBox>(f, "txtERROR_CODE").Text);
             Ui.Get<TextBox>(f, "txtERROR_NAME").Text = "缺现病史";
             Ui.Get<ComboBox>(f, "cboIS_CHECK_ERROR").SelectedValue = "1";
-            Click(f, "toolStripSave");
+            Ui.Click(f, "toolStripSave");
             Assert.Equal("1", Error("1", "3", "is_check_error"));
             Assert.Equal(2, grid.Rows.Count);
 
-            Select(grid, "ERROR_CODE", "3");
-            Click(f, "toolStripUpdate");
+            Ui.SelectRow(grid, "ERROR_CODE", "3");
+            Ui.Click(f, "toolStripUpdate");
             Ui.Get<TextBox>(f, "txtERROR_NAME").Text = "现病史不全";
-            Click(f, "toolStripSave");
+            Ui.Click(f, "toolStripSave");
             Assert.Equal("现病史不全", Error("1", "3", "error_name"));
 
-            Select(grid, "ERROR_CODE", "3");
-            Click(f, "toolStripDelete");
+            Ui.SelectRow(grid, "ERROR_CODE", "3");
+            Ui.Click(f, "toolStripDelete");
             Assert.Null(Error("1", "3", "error_name"));
             Assert.Equal(2, DALUse.GetCount("select count(*) from emr_error_dict"));
         }
@@ -108,10 +95,10 @@ namespace SYSMANAGEWS.Tests
         public void ErrorFormRefusesAnEmptyCode()
         {
             frmError f = Ui.Open(new frmError());
-            Click(f, "toolStripInsert");
+            Ui.Click(f, "toolStripInsert");
             Assert.Equal("1", Ui.Get<TextBox>(f, "txtERROR_CODE").Text);
             Ui.Get<TextBox>(f, "txtERROR_CODE").Text = " ";
-            Click(f, "toolStripSave");
+            Ui.Click(f, "toolStripSave");
             Assert.Equal("请选择类别并填写代码！", Ui.Messages.Last());
             Assert.Equal(0, DALUse.GetCount("select count(*) from emr_error_dict"));
         }
@@ -126,29 +113,29 @@ namespace SYSMANAGEWS.Tests
             Ui.Get<TextBox>(f, "txtFIELD_FILTER").Text = "se";
             Assert.Equal("男", grid.Rows.Cast<DataGridViewRow>().Single().Cells["ITEM_TEXT"].Value);
 
-            Click(f, "toolStripInsert");
+            Ui.Click(f, "toolStripInsert");
             Ui.Get<TextBox>(f, "txtFIELD_NAME").Text = "SEX";
             Ui.Get<TextBox>(f, "txtITEM_VALUE").Text = "2";
             Ui.Get<TextBox>(f, "txtITEM_TEXT").Text = "女";
             Ui.Get<TextBox>(f, "txtSHOW_ORDER").Text = "2";
-            Click(f, "toolStripSave");
+            Ui.Click(f, "toolStripSave");
             Assert.Equal(2, grid.Rows.Count);
-            Click(f, "toolStripInsert");
+            Ui.Click(f, "toolStripInsert");
             Ui.Get<TextBox>(f, "txtFIELD_NAME").Text = "SEX";
             Ui.Get<TextBox>(f, "txtITEM_VALUE").Text = "2";
             Ui.Get<TextBox>(f, "txtITEM_TEXT").Text = "女";
             Ui.Get<TextBox>(f, "txtSHOW_ORDER").Text = "3";
-            Click(f, "toolStripSave");
+            Ui.Click(f, "toolStripSave");
             Assert.Equal("该项目已经存在！", Ui.Messages.Last());
 
-            Select(grid, "ITEM_TEXT", "女");
-            Click(f, "toolStripUpdate");
+            Ui.SelectRow(grid, "ITEM_TEXT", "女");
+            Ui.Click(f, "toolStripUpdate");
             Ui.Get<TextBox>(f, "txtITEM_TEXT").Text = "女性";
-            Click(f, "toolStripSave");
+            Ui.Click(f, "toolStripSave");
             Assert.Equal(2, DALUse.GetSingle("select show_order from emr_first_page_item_dict where field_name='SEX' and item_text='女性'"));
 
-            Select(grid, "ITEM_TEXT", "女性");
-            Click(f, "toolStripDelete");
+            Ui.SelectRow(grid, "ITEM_TEXT", "女性");
+            Ui.Click(f, "toolStripDelete");
             Assert.Equal(0, DALUse.GetCount("select count(*) from emr_first_page_item_dict where item_value='2'"));
             Assert.Equal(1, grid.Rows.Count);
         }
@@ -157,11 +144,11 @@ namespace SYSMANAGEWS.Tests
         public void FirstPageRefusesAnEmptyText()
         {
             frmEmrFirstPageItemDict f = Ui.Open(new frmEmrFirstPageItemDict());
-            Click(f, "toolStripInsert");
+            Ui.Click(f, "toolStripInsert");
             Ui.Get<TextBox>(f, "txtFIELD_NAME").Text = "SEX";
             Ui.Get<TextBox>(f, "txtITEM_VALUE").Text = "1";
             Ui.Get<TextBox>(f, "txtSHOW_ORDER").Text = "1";
-            Click(f, "toolStripSave");
+            Ui.Click(f, "toolStripSave");
             Assert.Equal("字段名、值和文本不能为空！", Ui.Messages.Last());
             Assert.Equal(0, DALUse.GetCount("select count(*) from emr_first_page_item_dict"));
         }

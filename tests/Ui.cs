@@ -80,6 +80,31 @@ namespace SYSMANAGEWS.Tests
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
         }
 
+        /// <summary>Clicks a button or a toolbar/menu item of a form.</summary>
+        public static void Click(object form, string name)
+        {
+            object control = Get<object>(form, name);
+            if (control is ToolStripItem) ((ToolStripItem)control).PerformClick();
+            else ((IButtonControl)control).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Chooses the item of a combo box of a form by its text.</summary>
+        public static void Pick(object form, string name, string text)
+        {
+            ComboBox cmb = Get<ComboBox>(form, name);
+            cmb.SelectedIndex = cmb.FindStringExact(text);
+        }
+
+        /// <summary>Selects the grid row whose cell in column holds value, as a user clicking it.</summary>
+        public static void SelectRow(DataGridView dgv, string column, string value)
+        {
+            DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value);
+            dgv.CurrentCell = row.Cells[column];
+            row.Selected = true;
+            Application.DoEvents();
+        }
+
         /// <summary>Calls a private method of a form, such as an event handler.</summary>
         public static void Call(object form, string name, params object[] args)
         {
