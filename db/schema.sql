@@ -15,7 +15,7 @@ create table emr_catalog_by_module (application varchar(40), catalog_code varcha
 create table emr_catalog_function_dict (function_id varchar(20), function_name varchar(60));
 create table emr_catalog_read_write (catalog_code varchar(20), read_write integer, function_id varchar(20));
 create table emr_error_type (error_type_code varchar(10), error_type varchar(60));
-create table emr_error_dict (error_type_code varchar(10), error_code varchar(10), error_name varchar(200), error_score varchar(10),
+create table emr_error_dict (error_type_code varchar(10), error_code integer, error_name varchar(200), error_score varchar(10),
   error_standard varchar(200), is_check_error varchar(1));
 create table emr_first_page_item_dict (field_name varchar(60), item_value varchar(60), item_text varchar(100), default_flag varchar(1), show_order integer);
 create table emr_dict_master (class_code varchar(20), class_name varchar(60));

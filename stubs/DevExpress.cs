@@ -16,21 +16,21 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.Utils
 {
-    public enum HorzAlignment { Default, Near, Center, Far }
-    public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum DefaultBoolean { Default, True, False }
+    public enum HorzAlignment { Default, Center }
+    public enum FormatType { None }
+    public enum DefaultBoolean { False }
 }
 
 namespace DevExpress.Data
 {
-    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum ColumnSortOrder { None }
 }
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Combo, Delete, OK, Plus, Minus }
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
-    public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter }
+    public enum ButtonPredefines { Combo }
+    public enum TextEditStyles { Standard, DisableTextEditor }
+    public enum SearchMode { OnlyInPopup }
 
     public class EditorButton
     {
@@ -281,12 +281,10 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        public FocusedRowChangedEventArgs(int focusedRowHandle)
         {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
             FocusedRowHandle = focusedRowHandle;
         }
-        public int PrevFocusedRowHandle { get; }
         public int FocusedRowHandle { get; }
     }
 
@@ -311,6 +309,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : BaseView
     {
         int lastRow = -1;
+        DataRow lastData;
         GridColumn focusedColumn;
 
         public GridColumnCollection Columns { get; } = new GridColumnCollection();
@@ -371,13 +370,23 @@ namespace DevExpress.XtraGrid.Views.Grid
             return column == null ? null : Grid?.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
         }
 
+        // As the real grid, focus the row that takes the place of the removed one.
+        internal void RowsRemoved(int index)
+        {
+            if (FocusedRowHandle < 0 && RowCount > 0) FocusedRowHandle = Math.Min(index, RowCount - 1);
+            else CurrentChanged();
+        }
+
+        // Raised once the focused handle or its data row changes, never for a row that has no data
+        // (as while the grid removes a row).
         internal void CurrentChanged()
         {
             int row = FocusedRowHandle;
-            if (row == lastRow) return;
-            int prev = lastRow;
+            DataRow data = GetDataRow(row);
+            if (row >= 0 && data == null || row == lastRow && data == lastData) return;
             lastRow = row;
-            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, row));
+            lastData = data;
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(row));
         }
     }
 }
@@ -402,6 +411,7 @@ namespace DevExpress.XtraGrid
         {
             Controls.Add(Grid);
             Grid.CurrentCellChanged += (s, e) => (MainView as GridView)?.CurrentChanged();
+            Grid.RowsRemoved += (s, e) => (MainView as GridView)?.RowsRemoved(e.RowIndex);
             Grid.CellFormatting += OnCellFormatting;
             Grid.DataError += (s, e) => e.ThrowException = false;
             Grid.Leave += (s, e) => { Grid.EndEdit(); binding.EndEdit(); };

@@ -129,9 +129,9 @@ namespace SYSMANAGEWS.Tests
             string path = Path.Combine(Path.GetTempPath(), "mrtoxml-test.xml");
             File.Delete(path);
             frmMrToXml f = Ui.Open(new frmMrToXml());
-            ComboBox cbo = Ui.Get<ComboBox>(f, "cboTemplet");
-            Assert.Equal("入院记录", cbo.GetItemText(Assert.Single(cbo.Items.Cast<object>())));
-            cbo.SelectedIndex = 0;
+            ComboBox cmb = Ui.Get<ComboBox>(f, "cmbTemplet");
+            Assert.Equal("入院记录", cmb.GetItemText(Assert.Single(cmb.Items.Cast<object>())));
+            cmb.SelectedIndex = 0;
             Ui.OnDialog = d => Ui.ChooseFile(d, path);
             Ui.Get<Button>(f, "btnExport").PerformClick();
             Assert.Equal("导出完成，共2条记录！", Ui.Messages.Single());

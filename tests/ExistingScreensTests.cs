@@ -135,6 +135,7 @@ namespace SYSMANAGEWS.Tests
         public void CommitTryMrListsAndCommitsTrialRecords()
         {
             DALUse.ExecuteSql("update dept_dict set dept_emr=1,dept_emr_date_time='2024-06-01' where dept_code='02'");
+            DALUse.ExecuteSql("update dept_dict set dept_emr=1 where dept_code='03'");
             DALUse.ExecuteSql("insert into pat_master_index (patient_id,inp_no,name) values ('P1','Z1','张三')");
             DALUse.ExecuteSql("insert into pat_visit (patient_id,visit_id,discharge_date_time,dept_discharge_from) values ('P1',1,'2024-05-01','02'),('P1',2,'2024-07-01','02')");
             DALUse.ExecuteSql("insert into mr_on_line (patient_id,visit_id,status,request_doctor_id,dept_code,bed_label,bed_no) values ('P1',1,'0','D1','02','5床',5),('P1',2,'0','D1','02',null,null)");
@@ -142,8 +143,10 @@ namespace SYSMANAGEWS.Tests
             DALUse.ExecuteSql("insert into pats_in_hospital (patient_id,visit_id,dept_code) values ('P2',1,'01'),('P3',1,'03')");
             var f = Ui.Open(new frmCommitTryMr());
             DataGridView dept = Ui.Get<DataGridView>(f, "dgvDept");
-            Assert.Equal("外科", dept.Rows.Cast<DataGridViewRow>().Single().Cells["DEPT_NAME"].Value);
-            Assert.Equal(new DateTime(2024, 6, 1), dept.Rows[0].Cells["DEPT_EMR_DATE_TIME"].Value);
+            Assert.Equal(2, dept.Rows.Count);
+            Ui.SelectRow(dept, "DEPT_CODE", "03");
+            Ui.Get<Button>(f, "btnSearch").PerformClick();
+            Assert.Equal("0", Ui.Get<Label>(f, "lblRecord").Text);
             Ui.SelectRow(dept, "DEPT_CODE", "02");
             Ui.Get<Button>(f, "btnSearch").PerformClick();
             Assert.Equal(1, Ui.Get<DataGridView>(f, "dataGridView1").Rows.Count);
@@ -243,10 +246,11 @@ namespace SYSMANAGEWS.Tests
             Assert.Equal(1, DALUse.GetCount("select count(*) from emr_templet_register_item_dict where item_type='替换' and item_name='性别'"));
             Assert.Equal(2, gv.RowCount);
 
-            gv.FocusedRowHandle = 1;
+            gv.FocusedRowHandle = 0;
             Ui.Get<ToolStripButton>(f, "toolStripDelete").PerformClick();
-            Assert.Equal("男", One("select string_agg(findtext,',') from emr_replace_dict"));
+            Assert.Equal("张三", One("select string_agg(findtext,',') from emr_replace_dict"));
             Assert.Equal(1, gv.RowCount);
+            Assert.Equal("张三", Ui.Get<TextBox>(f, "txtFindText").Text);
         }
 
         [Fact]

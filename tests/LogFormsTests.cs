@@ -89,12 +89,13 @@ namespace SYSMANAGEWS.Tests
             string sql = "insert into emr_user_operate_log (user_id,application,operate_id,operate_date_time) values (@u,@a,@o,@t)";
             DALUse.ExecuteSql(sql, "u", "admin", "a", "SYSMANAGEWS", "o", "027", "t", Day);
             DALUse.ExecuteSql(sql, "u", "admin", "a", "SYSMANAGEWS", "o", "028", "t", Day.AddHours(1));
-            DALUse.ExecuteSql(sql, "u", "u2", "a", "DOCTWS", "o", "001", "t", Day.AddDays(-5));
+            DALUse.ExecuteSql(sql, "u", "u2", "a", "DOCTWS", "o", "02", "t", Day.AddDays(-5));
+            DALUse.ExecuteSql("insert into emr_user_operate_monitor (application,operate_id,operate_desc) values ('DOCTWS','02','病程记录')");
             frmOperateLog f = Ui.Open(new frmOperateLog());
             DataGridView dgv = Ui.Get<DataGridView>(f, "dgvOperateLog");
             Range(f, Day.AddDays(-10), Day);
             Ui.Get<ToolStripButton>(f, "toolStripQuery").PerformClick();
-            Assert.Equal("功能点查询,删除异常登陆记录,", Column(dgv, "OPERATE_DESC"));
+            Assert.Equal("功能点查询,删除异常登陆记录,病程记录", Column(dgv, "OPERATE_DESC"));
             Assert.Equal("系统维护工作站", dgv.Rows[0].Cells["DESCRIPTION"].Value);
             Ui.Pick(f, "cmbModule", "医生工作站");
             Ui.Get<ToolStripButton>(f, "toolStripQuery").PerformClick();

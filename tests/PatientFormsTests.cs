@@ -54,15 +54,22 @@ namespace SYSMANAGEWS.Tests
         }
 
         [Fact]
-        public void MergeRefusesTheSameIdTwice()
+        public void MergeRefusesTheSameIdAnEmptyVisitAndAVisitTheKeptPatientHas()
         {
             Patient("A1", "张三", 1, "01");
+            Patient("B1", "张叁", 1, "01");
             frmMergePatient f = Ui.Open(new frmMergePatient());
             SetText(f, "txtPatientID", "A1");
             SetText(f, "txtMergePatientID", " A1");
             Ui.Click(f, "btnMerge");
-            Assert.Equal(new[] { "保留的病人ID和被合并的病人ID不能相同！" }, Ui.Messages);
-            Assert.Equal(1, DALUse.GetCount("select count(*) from pat_master_index where patient_id='A1'"));
+            SetText(f, "txtMergePatientID", "B1");
+            SetText(f, "txtMergeVisitID", "1");
+            Ui.Click(f, "btnMerge");
+            SetText(f, "txtVisitID", "1");
+            Ui.Click(f, "btnMerge");
+            Assert.Equal(new[] { "保留的病人ID和被合并的病人ID不能相同！", "请输入保留的病人和被合并的病人的住院次数！", "保留的病人已有第1次住院！" }, Ui.Messages);
+            Assert.Equal(2, DALUse.GetCount("select count(*) from pat_master_index"));
+            Assert.Equal(1, DALUse.GetCount("select count(*) from pat_visit where patient_id='B1'"));
         }
 
         [Fact]
@@ -73,9 +80,6 @@ namespace SYSMANAGEWS.Tests
             Sql("insert into patient_id_ref (table_name,column_name,related_column_name,oper_type,serial_no) values ('emr_print_log','patient_id','','U','6')");
             frmModifyPatient f = Ui.Open(new frmModifyPatient());
             SetText(f, "txtOldPatientID", "M1");
-            Ui.Click(f, "btnQuery");
-            Assert.Equal("李四", Ui.Get<TextBox>(f, "txtName").Text);
-            Assert.Equal("1980-03-01", Ui.Get<TextBox>(f, "txtDateOfBirth").Text);
             SetText(f, "txtNewPatientID", "M2");
             Ui.Click(f, "btnModify");
             Assert.Equal("修改成功！", Ui.Messages[1]);
@@ -108,7 +112,7 @@ namespace SYSMANAGEWS.Tests
             {
                 DataGridView dgv = Ui.Get<DataGridView>(f, "dgvPatient");
                 Assert.Equal(2, dgv.Rows.Count);
-                Ui.Get<ComboBox>(f, "cboDept").SelectedItem = "外科";
+                Ui.Get<ComboBox>(f, "cmbDept").SelectedItem = "外科";
                 Assert.Equal("C2", dgv.Rows[0].Cells["PATIENT_ID"].Value);
                 Assert.Equal(1, dgv.Rows.Count);
                 dgv.Rows[0].Selected = true;

@@ -39,17 +39,20 @@ namespace SYSMANAGEWS.Tests
                 Ui.Get<TextBox>(f, "txtDB_USER").Text = "ZHANG";
                 Ui.Get<TextBox>(f, "txtUSER_ID").Text = "1001";
                 Ui.Get<TextBox>(f, "txtUSER_NAME").Text = "张三";
-                Ui.Pick(f, "cboDept", "外科");
+                Ui.Get<TextBox>(f, "txtUSER_PWD").Text = "123";
+                Ui.Pick(f, "cmbDept", "外科");
                 Ui.Click(f, "toolStripSave");
                 Assert.Equal("02", Depts("1001"));
+                Assert.Equal("123", DALUse.GetSingle("select user_pwd from users where db_user='ZHANG'"));
                 Ui.Click(f, "toolStripUpdate");
                 Ui.Get<TextBox>(f, "txtUSER_NAME").Text = "张三丰";
-                Ui.Pick(f, "cboDept", "儿科");
+                Ui.Get<TextBox>(f, "txtUSER_PWD").Text = "456";
+                Ui.Pick(f, "cmbDept", "儿科");
                 Ui.Click(f, "toolStripSave");
                 Assert.Equal(1, Ui.Get<DataGridView>(f, "dgvUserDept").Rows.Count);
             });
             Assert.Equal(new[] { "保存成功！", "保存成功！" }, Ui.Messages);
-            Assert.Equal("张三丰03", DALUse.GetSingle("select user_name||user_dept from users where db_user='ZHANG'"));
+            Assert.Equal("张三丰03456", DALUse.GetSingle("select user_name||user_dept||user_pwd from users where db_user='ZHANG'"));
             Assert.Equal("03", Depts("1001"));
         }
 
@@ -58,7 +61,7 @@ namespace SYSMANAGEWS.Tests
         {
             Form f = Ui.Open(new frmEmrSysUserManage());
             Select(f, "dgvUser", 0);
-            Ui.Pick(f, "cboUserDept", "儿科");
+            Ui.Pick(f, "cmbUserDept", "儿科");
             Ui.Get<Button>(f, "btnAddDept").PerformClick();
             Assert.Equal("01,03", Depts("admin"));
             Assert.Equal(2, Ui.Get<DataGridView>(f, "dgvUserDept").Rows.Count);
@@ -87,16 +90,16 @@ namespace SYSMANAGEWS.Tests
             Ui.Get<TextBox>(f, "txtROLE_GROUP_ID").Text = "02";
             Ui.Get<TextBox>(f, "txtROLE_GROUP_NAME").Text = "病案室";
             Ui.Click(f, "toolStripInsert");
-            Ui.Pick(f, "cboUser", "1003 王五");
+            Ui.Pick(f, "cmbUser", "1003 王五");
             Ui.Get<Button>(f, "btnAddUser").PerformClick();
             CheckedListBox clb = Ui.Get<CheckedListBox>(f, "clbMenu");
-            clb.SetItemChecked(clb.FindStringExact("合并病人"), true);
+            clb.SetItemChecked(clb.FindStringExact("用户管理（用户管理ToolStripMenuItem）"), true);
             Ui.Click(f, "toolStripSave");
             EmrSysPubVar.setUserID("1003");
-            Assert.Equal(new[] { true, false }, MainShows("合并病人IDToolStripMenuItem", "科室维护ToolStripMenuItem"));
-            clb.SetItemChecked(clb.FindStringExact("合并病人"), false);
+            Assert.Equal(new[] { true, false }, MainShows("用户管理ToolStripMenuItem", "toolButton用户管理"));
+            clb.SetItemChecked(clb.FindStringExact("用户管理（用户管理ToolStripMenuItem）"), false);
             Ui.Click(f, "toolStripSave");
-            Assert.Equal(new[] { false }, MainShows("合并病人IDToolStripMenuItem"));
+            Assert.Equal(new[] { false }, MainShows("用户管理ToolStripMenuItem"));
         }
 
         [Fact]
@@ -133,7 +136,7 @@ namespace SYSMANAGEWS.Tests
             Ui.Get<TextBox>(f, "txtROLE_VALUE").Text = "1";
             Ui.Get<TextBox>(f, "txtROLE_NAME").Text = "只读";
             Ui.Click(f, "toolStripInsert");
-            Ui.Pick(f, "cboUser", "admin 系统管理员");
+            Ui.Pick(f, "cmbUser", "admin 系统管理员");
             Ui.Get<Button>(f, "btnAddUser").PerformClick();
             using (frmSysManageWS main = new frmSysManageWS())
             {

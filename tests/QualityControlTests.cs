@@ -10,18 +10,18 @@ namespace SYSMANAGEWS.Tests
     {
         private static object Error(string type, string code, string column)
         {
-            return DALUse.GetSingle("select " + column + " from emr_error_dict where error_type_code=@t and error_code=@c", "t", type, "c", code);
+            return DALUse.GetSingle("select " + column + " from emr_error_dict where error_type_code=@t and error_code::text=@c", "t", type, "c", code);
         }
 
         [Fact]
         public void QualityControlProposesNextCodeAddsEditsAndDeletes()
         {
-            DALUse.ExecuteSql("insert into emr_error_dict values ('1','3','缺主诉','2','无主诉扣2分','1')");
+            DALUse.ExecuteSql("insert into emr_error_dict values ('1','9','缺主诉','2','无主诉扣2分','1'), ('1','10','缺现病史','2','','1')");
             frmQualityControl f = Ui.Open(new frmQualityControl());
-            ComboBox type = Ui.Get<ComboBox>(f, "cboERROR_TYPE");
+            ComboBox type = Ui.Get<ComboBox>(f, "cmbERROR_TYPE");
             type.SelectedValue = "1";
             Ui.Click(f, "toolStripInsert");
-            Assert.Equal("4", Ui.Get<TextBox>(f, "txtERROR_CODE").Text);
+            Assert.Equal("11", Ui.Get<TextBox>(f, "txtERROR_CODE").Text);
             type.SelectedValue = "2";
             Assert.Equal("1", Ui.Get<TextBox>(f, "txtERROR_CODE").Text);
             Ui.Get<TextBox>(f, "txtERROR_NAME").Text = "超时";
@@ -32,7 +32,7 @@ namespace SYSMANAGEWS.Tests
 
             Ui.Click(f, "toolStripInsert");
             type.SelectedValue = "1";
-            Ui.Get<TextBox>(f, "txtERROR_CODE").Text = "3";
+            Ui.Get<TextBox>(f, "txtERROR_CODE").Text = "9";
             Ui.Click(f, "toolStripSave");
             Assert.Equal("代码已经存在，请重新输入代码！", Ui.Messages.Last());
 
@@ -40,7 +40,7 @@ namespace SYSMANAGEWS.Tests
             Ui.SelectRow(grid, "ERROR_NAME", "超时");
             Ui.Click(f, "toolStripUpdate");
             Ui.Get<TextBox>(f, "txtERROR_NAME").Text = "病程超时";
-            Ui.Get<ComboBox>(f, "cboIS_CHECK_ERROR").SelectedIndex = 1;
+            Ui.Get<ComboBox>(f, "cmbIS_CHECK_ERROR").SelectedIndex = 1;
             Ui.Click(f, "toolStripSave");
             Assert.Equal("病程超时", Error("2", "1", "error_name"));
             Assert.Equal("0", Error("2", "1", "is_check_error"));
@@ -49,7 +49,7 @@ namespace SYSMANAGEWS.Tests
             Ui.SelectRow(grid, "ERROR_NAME", "病程超时");
             Ui.Click(f, "toolStripDelete");
             Assert.Null(Error("2", "1", "error_name"));
-            Assert.Equal(1, grid.Rows.Count);
+            Assert.Equal(2, grid.Rows.Count);
         }
 
         [Fact]
@@ -68,13 +68,13 @@ namespace SYSMANAGEWS.Tests
         {
             DALUse.ExecuteSql("insert into emr_error_dict values ('1','2','缺主诉','2','','0'), ('2','5','超时','1','','1')");
             frmError f = Ui.Open(new frmError());
-            Ui.Get<ComboBox>(f, "cboERROR_TYPE").SelectedValue = "1";
+            Ui.Get<ComboBox>(f, "cmbERROR_TYPE").SelectedValue = "1";
             DataGridView grid = Ui.Get<DataGridView>(f, "dgvError");
             Assert.Equal(1, grid.Rows.Count);
             Ui.Click(f, "toolStripInsert");
             Assert.Equal("3", Ui.Get<TextBox>(f, "txtERROR_CODE").Text);
             Ui.Get<TextBox>(f, "txtERROR_NAME").Text = "缺现病史";
-            Ui.Get<ComboBox>(f, "cboIS_CHECK_ERROR").SelectedValue = "1";
+            Ui.Get<ComboBox>(f, "cmbIS_CHECK_ERROR").SelectedValue = "1";
             Ui.Click(f, "toolStripSave");
             Assert.Equal("1", Error("1", "3", "is_check_error"));
             Assert.Equal(2, grid.Rows.Count);

@@ -18,10 +18,11 @@ namespace ELBEREX.EmrSysDAL
         }
 
         /// <summary>
-        /// 按程序区域设置书写的日期文本转为数据库时间表达式
+        /// 按程序区域设置书写的日期文本转为数据库时间表达式；空文本为 null
         /// </summary>
         public static string ToDate(string strDate)
         {
+            if (strDate.Length == 0) return "null";
             return "cast('" + DateTime.Parse(strDate).ToString("yyyy-MM-dd HH:mm:ss") + "' as timestamp)";
         }
 

@@ -33,7 +33,7 @@ namespace ELBEREX.EmrSysPriority
             this.toolStripSeparator1 = new ToolStripSeparator();
             this.toolStripButton3 = new ToolStripButton();
             this.label1 = new Label();
-            this.cboApplication = new ComboBox();
+            this.cmbApplication = new ComboBox();
             this.dgvSpecialRole = new ELBEREX.EmrSysUserCtl.CCEMRDataGridView();
             this.APP_SPECIAL_ROLE_ID = new DataGridViewTextBoxColumn();
             this.ROLE_VALUE = new DataGridViewTextBoxColumn();
@@ -48,7 +48,7 @@ namespace ELBEREX.EmrSysPriority
             this.dgvRoleUser = new ELBEREX.EmrSysUserCtl.CCEMRDataGridView();
             this.USER_ID = new DataGridViewTextBoxColumn();
             this.USER_NAME = new DataGridViewTextBoxColumn();
-            this.cboUser = new ComboBox();
+            this.cmbUser = new ComboBox();
             this.btnAddUser = new Button();
             this.btnDeleteUser = new Button();
             this.toolStrip1.SuspendLayout();
@@ -101,13 +101,13 @@ namespace ELBEREX.EmrSysPriority
             this.label1.Name = "label1";
             this.label1.Text = "模块：";
             // 
-            // cboApplication
+            // cmbApplication
             // 
-            this.cboApplication.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cboApplication.Location = new Point(48, 32);
-            this.cboApplication.Name = "cboApplication";
-            this.cboApplication.Size = new Size(200, 20);
-            this.cboApplication.SelectedIndexChanged += new System.EventHandler(this.cboApplication_SelectedIndexChanged);
+            this.cmbApplication.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cmbApplication.Location = new Point(48, 32);
+            this.cmbApplication.Name = "cmbApplication";
+            this.cmbApplication.Size = new Size(200, 20);
+            this.cmbApplication.SelectedIndexChanged += new System.EventHandler(this.cmbApplication_SelectedIndexChanged);
             // 
             // dgvSpecialRole
             // 
@@ -217,12 +217,12 @@ namespace ELBEREX.EmrSysPriority
             this.USER_NAME.HeaderText = "姓名";
             this.USER_NAME.Name = "USER_NAME";
             // 
-            // cboUser
+            // cmbUser
             // 
-            this.cboUser.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cboUser.Location = new Point(410, 388);
-            this.cboUser.Name = "cboUser";
-            this.cboUser.Size = new Size(260, 20);
+            this.cmbUser.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cmbUser.Location = new Point(410, 388);
+            this.cmbUser.Name = "cmbUser";
+            this.cmbUser.Size = new Size(260, 20);
             // 
             // btnAddUser
             // 
@@ -247,7 +247,7 @@ namespace ELBEREX.EmrSysPriority
             this.ClientSize = new Size(680, 450);
             this.Controls.Add(this.btnDeleteUser);
             this.Controls.Add(this.btnAddUser);
-            this.Controls.Add(this.cboUser);
+            this.Controls.Add(this.cmbUser);
             this.Controls.Add(this.dgvRoleUser);
             this.Controls.Add(this.label5);
             this.Controls.Add(this.txtROLE_NAME);
@@ -257,7 +257,7 @@ namespace ELBEREX.EmrSysPriority
             this.Controls.Add(this.txtAPP_SPECIAL_ROLE_ID);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.dgvSpecialRole);
-            this.Controls.Add(this.cboApplication);
+            this.Controls.Add(this.cmbApplication);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.toolStrip1);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
@@ -284,7 +284,7 @@ namespace ELBEREX.EmrSysPriority
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripButton toolStripButton3;
         private Label label1;
-        private ComboBox cboApplication;
+        private ComboBox cmbApplication;
         private ELBEREX.EmrSysUserCtl.CCEMRDataGridView dgvSpecialRole;
         private DataGridViewTextBoxColumn APP_SPECIAL_ROLE_ID;
         private DataGridViewTextBoxColumn ROLE_VALUE;
@@ -299,7 +299,7 @@ namespace ELBEREX.EmrSysPriority
         private ELBEREX.EmrSysUserCtl.CCEMRDataGridView dgvRoleUser;
         private DataGridViewTextBoxColumn USER_ID;
         private DataGridViewTextBoxColumn USER_NAME;
-        private ComboBox cboUser;
+        private ComboBox cmbUser;
         private Button btnAddUser;
         private Button btnDeleteUser;
     }

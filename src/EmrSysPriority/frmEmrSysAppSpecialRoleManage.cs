@@ -22,19 +22,19 @@ namespace ELBEREX.EmrSysPriority
         {
             dgvSpecialRole.RegisterExistHeaderColumn();
             dgvRoleUser.RegisterExistHeaderColumn();
-            cboUser.DataSource = DALUse.Query("select user_id,user_id||' '||user_name as user_text from users order by user_id").Tables[0];
-            cboUser.DisplayMember = "user_text";
-            cboUser.ValueMember = "user_id";
-            cboApplication.DataSource = SysManageWSDal.GetApplications();
-            cboApplication.DisplayMember = "description";
-            cboApplication.ValueMember = "application";
+            cmbUser.DataSource = DALUse.Query("select user_id,user_id||' '||user_name as user_text from users order by user_id").Tables[0];
+            cmbUser.DisplayMember = "user_text";
+            cmbUser.ValueMember = "user_id";
+            cmbApplication.DataSource = SysManageWSDal.GetApplications();
+            cmbApplication.DisplayMember = "description";
+            cmbApplication.ValueMember = "application";
             LoadRole();
         }
 
         private void LoadRole()
         {
             strRoleID = string.Empty;
-            string strApp = cboApplication.SelectedValue == null ? "" : cboApplication.SelectedValue.ToString();
+            string strApp = cmbApplication.SelectedValue == null ? "" : cmbApplication.SelectedValue.ToString();
             dgvSpecialRole.DataSource = DALUse.Query("select app_special_role_id,role_value,role_name from app_special_role where application=@app order by app_special_role_id",
                 "app", strApp).Tables[0].DefaultView;
             LoadRoleUser();
@@ -46,7 +46,7 @@ namespace ELBEREX.EmrSysPriority
                 "id", strRoleID).Tables[0].DefaultView;
         }
 
-        private void cboApplication_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbApplication_SelectedIndexChanged(object sender, EventArgs e)
         {
             LoadRole();
         }
@@ -65,7 +65,7 @@ namespace ELBEREX.EmrSysPriority
         private void toolStripInsert_Click(object sender, EventArgs e)
         {
             string strID = txtAPP_SPECIAL_ROLE_ID.Text.Trim();
-            if (strID == "" || cboApplication.SelectedValue == null)
+            if (strID == "" || cmbApplication.SelectedValue == null)
             {
                 MessageBox.Show("请选择模块并填写编号！");
                 return;
@@ -76,7 +76,7 @@ namespace ELBEREX.EmrSysPriority
                 return;
             }
             DALUse.ExecuteSql("insert into app_special_role (app_special_role_id,application,role_value,role_name) values (@id,@app,@value,@name)",
-                "id", strID, "app", cboApplication.SelectedValue.ToString(), "value", txtROLE_VALUE.Text.Trim(), "name", txtROLE_NAME.Text.Trim());
+                "id", strID, "app", cmbApplication.SelectedValue.ToString(), "value", txtROLE_VALUE.Text.Trim(), "name", txtROLE_NAME.Text.Trim());
             LoadRole();
             SelectRole(strID);
         }
@@ -112,12 +112,12 @@ namespace ELBEREX.EmrSysPriority
 
         private void btnAddUser_Click(object sender, EventArgs e)
         {
-            if (strRoleID == "" || cboUser.SelectedValue == null)
+            if (strRoleID == "" || cmbUser.SelectedValue == null)
             {
                 MessageBox.Show("请选择角色和用户！");
                 return;
             }
-            string strUser = cboUser.SelectedValue.ToString();
+            string strUser = cmbUser.SelectedValue.ToString();
             if (DALUse.GetCount("select count(*) from users_vs_app_special_role where app_special_role_id=@id and user_id=@user", "id", strRoleID, "user", strUser) > 0)
             {
                 MessageBox.Show("该用户已拥有此角色！");

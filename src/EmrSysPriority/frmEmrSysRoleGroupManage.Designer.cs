@@ -44,11 +44,11 @@ namespace ELBEREX.EmrSysPriority
             this.dgvGroupUser = new ELBEREX.EmrSysUserCtl.CCEMRDataGridView();
             this.USER_ID = new DataGridViewTextBoxColumn();
             this.USER_NAME = new DataGridViewTextBoxColumn();
-            this.cboUser = new ComboBox();
+            this.cmbUser = new ComboBox();
             this.btnAddUser = new Button();
             this.btnDeleteUser = new Button();
             this.label4 = new Label();
-            this.cboApplication = new ComboBox();
+            this.cmbApplication = new ComboBox();
             this.clbMenu = new CheckedListBox();
             this.toolStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvRoleGroup)).BeginInit();
@@ -188,12 +188,12 @@ namespace ELBEREX.EmrSysPriority
             this.USER_NAME.HeaderText = "姓名";
             this.USER_NAME.Name = "USER_NAME";
             // 
-            // cboUser
+            // cmbUser
             // 
-            this.cboUser.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cboUser.Location = new Point(300, 426);
-            this.cboUser.Name = "cboUser";
-            this.cboUser.Size = new Size(220, 20);
+            this.cmbUser.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cmbUser.Location = new Point(300, 426);
+            this.cmbUser.Name = "cmbUser";
+            this.cmbUser.Size = new Size(220, 20);
             // 
             // btnAddUser
             // 
@@ -218,13 +218,13 @@ namespace ELBEREX.EmrSysPriority
             this.label4.Name = "label4";
             this.label4.Text = "模块：";
             // 
-            // cboApplication
+            // cmbApplication
             // 
-            this.cboApplication.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cboApplication.Location = new Point(572, 32);
-            this.cboApplication.Name = "cboApplication";
-            this.cboApplication.Size = new Size(178, 20);
-            this.cboApplication.SelectedIndexChanged += new System.EventHandler(this.cboApplication_SelectedIndexChanged);
+            this.cmbApplication.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cmbApplication.Location = new Point(572, 32);
+            this.cmbApplication.Name = "cmbApplication";
+            this.cmbApplication.Size = new Size(178, 20);
+            this.cmbApplication.SelectedIndexChanged += new System.EventHandler(this.cmbApplication_SelectedIndexChanged);
             // 
             // clbMenu
             // 
@@ -239,11 +239,11 @@ namespace ELBEREX.EmrSysPriority
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(760, 480);
             this.Controls.Add(this.clbMenu);
-            this.Controls.Add(this.cboApplication);
+            this.Controls.Add(this.cmbApplication);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.btnDeleteUser);
             this.Controls.Add(this.btnAddUser);
-            this.Controls.Add(this.cboUser);
+            this.Controls.Add(this.cmbUser);
             this.Controls.Add(this.dgvGroupUser);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.dgvRoleGroup);
@@ -287,11 +287,11 @@ namespace ELBEREX.EmrSysPriority
         private ELBEREX.EmrSysUserCtl.CCEMRDataGridView dgvGroupUser;
         private DataGridViewTextBoxColumn USER_ID;
         private DataGridViewTextBoxColumn USER_NAME;
-        private ComboBox cboUser;
+        private ComboBox cmbUser;
         private Button btnAddUser;
         private Button btnDeleteUser;
         private Label label4;
-        private ComboBox cboApplication;
+        private ComboBox cmbApplication;
         private CheckedListBox clbMenu;
     }
 }

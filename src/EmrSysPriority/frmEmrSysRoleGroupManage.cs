@@ -24,12 +24,12 @@ namespace ELBEREX.EmrSysPriority
         {
             dgvRoleGroup.RegisterExistHeaderColumn();
             dgvGroupUser.RegisterExistHeaderColumn();
-            cboUser.DataSource = DALUse.Query("select user_id,user_id||' '||user_name as user_text from users order by user_id").Tables[0];
-            cboUser.DisplayMember = "user_text";
-            cboUser.ValueMember = "user_id";
-            cboApplication.DataSource = SysManageWSDal.GetApplications();
-            cboApplication.DisplayMember = "description";
-            cboApplication.ValueMember = "application";
+            cmbUser.DataSource = DALUse.Query("select user_id,user_id||' '||user_name as user_text from users order by user_id").Tables[0];
+            cmbUser.DisplayMember = "user_text";
+            cmbUser.ValueMember = "user_id";
+            cmbApplication.DataSource = SysManageWSDal.GetApplications();
+            cmbApplication.DisplayMember = "description";
+            cmbApplication.ValueMember = "application";
             LoadGroup();
         }
 
@@ -53,12 +53,12 @@ namespace ELBEREX.EmrSysPriority
         private void LoadMenu()
         {
             clbMenu.Items.Clear();
-            if (cboApplication.SelectedValue == null) return;
+            if (cmbApplication.SelectedValue == null) return;
             dtMenu = DALUse.Query("select m.menu_name,m.menu_text,(select count(*) from emr_role_group_menu g where g.role_group_id=@id and g.application=m.application and g.menu_name=m.menu_name) as granted from emr_menu_dict m where m.application=@app",
-                "id", strGroupID, "app", cboApplication.SelectedValue.ToString()).Tables[0];
+                "id", strGroupID, "app", cmbApplication.SelectedValue.ToString()).Tables[0];
             foreach (DataRow dr in dtMenu.Rows)
             {
-                clbMenu.Items.Add(dr["menu_text"].ToString(), Convert.ToInt32(dr["granted"]) > 0);
+                clbMenu.Items.Add(dr["menu_text"] + "（" + dr["menu_name"] + "）", Convert.ToInt32(dr["granted"]) > 0);
             }
         }
 
@@ -73,7 +73,7 @@ namespace ELBEREX.EmrSysPriority
             LoadMenu();
         }
 
-        private void cboApplication_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbApplication_SelectedIndexChanged(object sender, EventArgs e)
         {
             LoadMenu();
         }
@@ -131,12 +131,12 @@ namespace ELBEREX.EmrSysPriority
         /// </summary>
         private void toolStripSave_Click(object sender, EventArgs e)
         {
-            if (strGroupID == "" || cboApplication.SelectedValue == null)
+            if (strGroupID == "" || cmbApplication.SelectedValue == null)
             {
                 MessageBox.Show("请选择角色组和模块！");
                 return;
             }
-            string strApp = cboApplication.SelectedValue.ToString();
+            string strApp = cmbApplication.SelectedValue.ToString();
             List<string> sqls = new List<string>();
             List<object[]> values = new List<object[]>();
             sqls.Add("delete from emr_role_group_menu where role_group_id=@id and application=@app");
@@ -151,12 +151,12 @@ namespace ELBEREX.EmrSysPriority
 
         private void btnAddUser_Click(object sender, EventArgs e)
         {
-            if (strGroupID == "" || cboUser.SelectedValue == null)
+            if (strGroupID == "" || cmbUser.SelectedValue == null)
             {
                 MessageBox.Show("请选择角色组和用户！");
                 return;
             }
-            string strUser = cboUser.SelectedValue.ToString();
+            string strUser = cmbUser.SelectedValue.ToString();
             if (DALUse.GetCount("select count(*) from emr_role_group_user where role_group_id=@id and user_id=@user", "id", strGroupID, "user", strUser) > 0)
             {
                 MessageBox.Show("该用户已在此角色组中！");

@@ -45,12 +45,14 @@ namespace ELBEREX.EmrSysPriority
             this.label3 = new Label();
             this.txtUSER_NAME = new TextBox();
             this.label4 = new Label();
-            this.cboDept = new ComboBox();
+            this.cmbDept = new ComboBox();
+            this.label6 = new Label();
+            this.txtUSER_PWD = new TextBox();
             this.label5 = new Label();
             this.dgvUserDept = new ELBEREX.EmrSysUserCtl.CCEMRDataGridView();
             this.USER_DEPT = new DataGridViewTextBoxColumn();
             this.UD_DEPT_NAME = new DataGridViewTextBoxColumn();
-            this.cboUserDept = new ComboBox();
+            this.cmbUserDept = new ComboBox();
             this.btnAddDept = new Button();
             this.btnClearDept = new Button();
             this.toolStrip1.SuspendLayout();
@@ -191,17 +193,31 @@ namespace ELBEREX.EmrSysPriority
             this.label4.Name = "label4";
             this.label4.Text = "科室：";
             // 
-            // cboDept
+            // cmbDept
             // 
-            this.cboDept.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cboDept.Location = new Point(560, 126);
-            this.cboDept.Name = "cboDept";
-            this.cboDept.Size = new Size(190, 20);
+            this.cmbDept.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cmbDept.Location = new Point(560, 126);
+            this.cmbDept.Name = "cmbDept";
+            this.cmbDept.Size = new Size(190, 20);
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new Point(490, 160);
+            this.label6.Name = "label6";
+            this.label6.Text = "密码：";
+            // 
+            // txtUSER_PWD
+            // 
+            this.txtUSER_PWD.Location = new Point(560, 156);
+            this.txtUSER_PWD.Name = "txtUSER_PWD";
+            this.txtUSER_PWD.PasswordChar = '*';
+            this.txtUSER_PWD.Size = new Size(190, 21);
             // 
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new Point(490, 170);
+            this.label5.Location = new Point(490, 192);
             this.label5.Name = "label5";
             this.label5.Text = "用户所属科室：";
             // 
@@ -213,12 +229,12 @@ namespace ELBEREX.EmrSysPriority
             this.dgvUserDept.Columns.AddRange(new DataGridViewColumn[] {
             this.USER_DEPT,
             this.UD_DEPT_NAME});
-            this.dgvUserDept.Location = new Point(490, 188);
+            this.dgvUserDept.Location = new Point(490, 210);
             this.dgvUserDept.Name = "dgvUserDept";
             this.dgvUserDept.ReadOnly = true;
             this.dgvUserDept.RowHeadersVisible = false;
             this.dgvUserDept.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            this.dgvUserDept.Size = new Size(260, 200);
+            this.dgvUserDept.Size = new Size(260, 178);
             // 
             // USER_DEPT
             // 
@@ -232,12 +248,12 @@ namespace ELBEREX.EmrSysPriority
             this.UD_DEPT_NAME.HeaderText = "科室名称";
             this.UD_DEPT_NAME.Name = "UD_DEPT_NAME";
             // 
-            // cboUserDept
+            // cmbUserDept
             // 
-            this.cboUserDept.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cboUserDept.Location = new Point(490, 398);
-            this.cboUserDept.Name = "cboUserDept";
-            this.cboUserDept.Size = new Size(160, 20);
+            this.cmbUserDept.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cmbUserDept.Location = new Point(490, 398);
+            this.cmbUserDept.Name = "cmbUserDept";
+            this.cmbUserDept.Size = new Size(160, 20);
             // 
             // btnAddDept
             // 
@@ -262,10 +278,12 @@ namespace ELBEREX.EmrSysPriority
             this.ClientSize = new Size(760, 480);
             this.Controls.Add(this.btnClearDept);
             this.Controls.Add(this.btnAddDept);
-            this.Controls.Add(this.cboUserDept);
+            this.Controls.Add(this.cmbUserDept);
             this.Controls.Add(this.dgvUserDept);
             this.Controls.Add(this.label5);
-            this.Controls.Add(this.cboDept);
+            this.Controls.Add(this.txtUSER_PWD);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.cmbDept);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.txtUSER_NAME);
             this.Controls.Add(this.label3);
@@ -311,12 +329,14 @@ namespace ELBEREX.EmrSysPriority
         private Label label3;
         private TextBox txtUSER_NAME;
         private Label label4;
-        private ComboBox cboDept;
+        private ComboBox cmbDept;
+        private Label label6;
+        private TextBox txtUSER_PWD;
         private Label label5;
         private ELBEREX.EmrSysUserCtl.CCEMRDataGridView dgvUserDept;
         private DataGridViewTextBoxColumn USER_DEPT;
         private DataGridViewTextBoxColumn UD_DEPT_NAME;
-        private ComboBox cboUserDept;
+        private ComboBox cmbUserDept;
         private Button btnAddDept;
         private Button btnClearDept;
     }

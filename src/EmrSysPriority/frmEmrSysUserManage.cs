@@ -11,10 +11,9 @@ namespace ELBEREX.EmrSysPriority
     /// </summary>
     public partial class frmEmrSysUserManage : Form
     {
-        private string strMode = string.Empty;
+        private string strState = string.Empty;
         private string strUserID = string.Empty;
         private string strUserDept = string.Empty;
-        private string strUserPwd = string.Empty;
 
         public frmEmrSysUserManage()
         {
@@ -25,12 +24,12 @@ namespace ELBEREX.EmrSysPriority
         {
             dgvUser.RegisterExistHeaderColumn();
             dgvUserDept.RegisterExistHeaderColumn();
-            cboDept.DataSource = SysManageWSDal.ReturnCode();
-            cboDept.DisplayMember = "dept_name";
-            cboDept.ValueMember = "dept_code";
-            cboUserDept.DataSource = SysManageWSDal.ReturnCode();
-            cboUserDept.DisplayMember = "dept_name";
-            cboUserDept.ValueMember = "dept_code";
+            cmbDept.DataSource = SysManageWSDal.ReturnCode();
+            cmbDept.DisplayMember = "dept_name";
+            cmbDept.ValueMember = "dept_code";
+            cmbUserDept.DataSource = SysManageWSDal.ReturnCode();
+            cmbUserDept.DisplayMember = "dept_name";
+            cmbUserDept.ValueMember = "dept_code";
             LoadUser();
         }
 
@@ -52,22 +51,23 @@ namespace ELBEREX.EmrSysPriority
             txtDB_USER.Text = dr["db_user"].ToString();
             txtUSER_ID.Text = dr["user_id"].ToString();
             txtUSER_NAME.Text = dr["user_name"].ToString();
-            cboDept.SelectedIndex = cboDept.FindStringExact(dr["dept_name"].ToString());
+            cmbDept.SelectedIndex = cmbDept.FindStringExact(dr["dept_name"].ToString());
             strUserID = dr["user_id"].ToString();
             strUserDept = dr["user_dept"].ToString();
-            strUserPwd = dr["user_pwd"].ToString();
-            strMode = string.Empty;
+            txtUSER_PWD.Text = dr["user_pwd"].ToString();
+            strState = string.Empty;
             LoadUserDept();
         }
 
         private void toolStripInsert_Click(object sender, EventArgs e)
         {
             // 新用户尚未保存，科室列表清空
-            strMode = "插入";
+            strState = "insert";
             strUserID = string.Empty;
             txtDB_USER.Text = "";
             txtUSER_ID.Text = "";
             txtUSER_NAME.Text = "";
+            txtUSER_PWD.Text = "";
             LoadUserDept();
         }
 
@@ -78,7 +78,7 @@ namespace ELBEREX.EmrSysPriority
                 MessageBox.Show("请选择需要修改的用户！");
                 return;
             }
-            strMode = "修改";
+            strState = "update";
         }
 
         private void toolStripSave_Click(object sender, EventArgs e)
@@ -86,7 +86,7 @@ namespace ELBEREX.EmrSysPriority
             string strDbUser = txtDB_USER.Text.Trim();
             string strID = txtUSER_ID.Text.Trim();
             string strName = txtUSER_NAME.Text.Trim();
-            if (strMode == "")
+            if (strState == "")
             {
                 MessageBox.Show("请先点击插入或修改！");
                 return;
@@ -98,12 +98,12 @@ namespace ELBEREX.EmrSysPriority
             }
             try
             {
-                if (strMode == "插入" && !SysManageWSBll.InsertUser(strDbUser, strID, strName, cboDept.Text, ""))
+                if (strState == "insert" && !SysManageWSBll.InsertUser(strDbUser, strID, strName, cmbDept.Text, txtUSER_PWD.Text))
                 {
                     MessageBox.Show("登录名已经存在，请重新输入！");
                     return;
                 }
-                if (strMode == "修改" && !SysManageWSBll.UpdateUser(strDbUser, strID, strName, cboDept.Text, strUserPwd, strUserID, strUserDept))
+                if (strState == "update" && !SysManageWSBll.UpdateUser(strDbUser, strID, strName, cmbDept.Text, txtUSER_PWD.Text, strUserID, strUserDept))
                 {
                     MessageBox.Show("修改失败！");
                     return;
@@ -123,12 +123,12 @@ namespace ELBEREX.EmrSysPriority
 
         private void btnAddDept_Click(object sender, EventArgs e)
         {
-            if (strUserID == "" || cboUserDept.SelectedValue == null)
+            if (strUserID == "" || cmbUserDept.SelectedValue == null)
             {
                 MessageBox.Show("请选择用户和科室！");
                 return;
             }
-            SysManageWSBll.InsertUserDept(strUserID, cboUserDept.SelectedValue.ToString());
+            SysManageWSBll.InsertUserDept(strUserID, cmbUserDept.SelectedValue.ToString());
             LoadUserDept();
         }
 

@@ -24,7 +24,7 @@ namespace ELBEREX.SYSMANAGEWS
         private void InitializeComponent()
         {
             this.label1 = new System.Windows.Forms.Label();
-            this.cboDept = new System.Windows.Forms.ComboBox();
+            this.cmbDept = new System.Windows.Forms.ComboBox();
             this.dgvPatient = new ELBEREX.EmrSysUserCtl.CCEMRDataGridView();
             this.PATIENT_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.NAME = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -46,14 +46,14 @@ namespace ELBEREX.SYSMANAGEWS
             this.label1.TabIndex = 0;
             this.label1.Text = "出院科室：";
             // 
-            // cboDept
+            // cmbDept
             // 
-            this.cboDept.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboDept.Location = new System.Drawing.Point(83, 12);
-            this.cboDept.Name = "cboDept";
-            this.cboDept.Size = new System.Drawing.Size(150, 20);
-            this.cboDept.TabIndex = 1;
-            this.cboDept.SelectedIndexChanged += new System.EventHandler(this.cboDept_SelectedIndexChanged);
+            this.cmbDept.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbDept.Location = new System.Drawing.Point(83, 12);
+            this.cmbDept.Name = "cmbDept";
+            this.cmbDept.Size = new System.Drawing.Size(150, 20);
+            this.cmbDept.TabIndex = 1;
+            this.cmbDept.SelectedIndexChanged += new System.EventHandler(this.cmbDept_SelectedIndexChanged);
             // 
             // dgvPatient
             // 
@@ -152,7 +152,7 @@ namespace ELBEREX.SYSMANAGEWS
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(600, 400);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.cboDept);
+            this.Controls.Add(this.cmbDept);
             this.Controls.Add(this.dgvPatient);
             this.Controls.Add(this.btnCancelCommit);
             this.Name = "frmCancelMrCommit";
@@ -167,7 +167,7 @@ namespace ELBEREX.SYSMANAGEWS
         #endregion
 
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.ComboBox cboDept;
+        private System.Windows.Forms.ComboBox cmbDept;
         private ELBEREX.EmrSysUserCtl.CCEMRDataGridView dgvPatient;
         private System.Windows.Forms.DataGridViewTextBoxColumn PATIENT_ID;
         private System.Windows.Forms.DataGridViewTextBoxColumn NAME;

@@ -29,18 +29,18 @@ namespace ELBEREX.SYSMANAGEWS
         /// </summary>
         private void LoadPatient()
         {
-            string strDept = cboDept.Text;
+            string strDept = cmbDept.Text;
             dtPatient = SysManageWSDal.getCatalogedPatient(" AND (PAT_VISIT.PATIENT_ID = MR_INDEX.PATIENT_ID) AND (PAT_VISIT.VISIT_ID = MR_INDEX.VISIT_ID) AND (MR_INDEX.MR_STATUS = 'C')", ",MR_INDEX", true);
-            cboDept.Items.Clear();
-            cboDept.Items.Add("");
+            cmbDept.Items.Clear();
+            cmbDept.Items.Add("");
             if (dtPatient.Columns.Contains("DEPT_NAME"))
             {
                 foreach (DataRow dr in dtPatient.DefaultView.ToTable(true, "DEPT_NAME").Rows)
                 {
-                    cboDept.Items.Add(dr[0].ToString());
+                    cmbDept.Items.Add(dr[0].ToString());
                 }
             }
-            cboDept.SelectedIndex = Math.Max(0, cboDept.Items.IndexOf(strDept));
+            cmbDept.SelectedIndex = Math.Max(0, cmbDept.Items.IndexOf(strDept));
             dgvPatient.DataSource = dtPatient.DefaultView;
             FilterDept();
         }
@@ -48,10 +48,10 @@ namespace ELBEREX.SYSMANAGEWS
         private void FilterDept()
         {
             if (dtPatient.Columns.Contains("DEPT_NAME"))
-                dtPatient.DefaultView.RowFilter = cboDept.Text == "" ? "" : "DEPT_NAME='" + cboDept.Text.Replace("'", "''") + "'";
+                dtPatient.DefaultView.RowFilter = cmbDept.Text == "" ? "" : "DEPT_NAME='" + cmbDept.Text.Replace("'", "''") + "'";
         }
 
-        private void cboDept_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbDept_SelectedIndexChanged(object sender, EventArgs e)
         {
             FilterDept();
         }

@@ -40,7 +40,7 @@ namespace ELBEREX.SYSMANAGEWS
             this.ERROR_STANDARD = new DataGridViewTextBoxColumn();
             this.IS_CHECK_ERROR = new DataGridViewTextBoxColumn();
             this.label1 = new Label();
-            this.cboERROR_TYPE = new ComboBox();
+            this.cmbERROR_TYPE = new ComboBox();
             this.label2 = new Label();
             this.txtERROR_CODE = new TextBox();
             this.label3 = new Label();
@@ -50,7 +50,7 @@ namespace ELBEREX.SYSMANAGEWS
             this.label5 = new Label();
             this.txtERROR_STANDARD = new TextBox();
             this.label6 = new Label();
-            this.cboIS_CHECK_ERROR = new ComboBox();
+            this.cmbIS_CHECK_ERROR = new ComboBox();
             this.toolStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvError)).BeginInit();
             this.SuspendLayout();
@@ -156,13 +156,13 @@ namespace ELBEREX.SYSMANAGEWS
             this.label1.Location = new Point(538, 36);
             this.label1.Text = "类别：";
             // 
-            // cboERROR_TYPE
+            // cmbERROR_TYPE
             // 
-            this.cboERROR_TYPE.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cboERROR_TYPE.Location = new Point(540, 52);
-            this.cboERROR_TYPE.Name = "cboERROR_TYPE";
-            this.cboERROR_TYPE.Size = new Size(210, 20);
-            this.cboERROR_TYPE.SelectedIndexChanged += this.cboERROR_TYPE_SelectedIndexChanged;
+            this.cmbERROR_TYPE.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cmbERROR_TYPE.Location = new Point(540, 52);
+            this.cmbERROR_TYPE.Name = "cmbERROR_TYPE";
+            this.cmbERROR_TYPE.Size = new Size(210, 20);
+            this.cmbERROR_TYPE.SelectedIndexChanged += this.cmbERROR_TYPE_SelectedIndexChanged;
             // 
             // label2
             // 
@@ -214,19 +214,19 @@ namespace ELBEREX.SYSMANAGEWS
             this.label6.Location = new Point(538, 316);
             this.label6.Text = "单项/多项：";
             // 
-            // cboIS_CHECK_ERROR
+            // cmbIS_CHECK_ERROR
             // 
-            this.cboIS_CHECK_ERROR.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cboIS_CHECK_ERROR.Location = new Point(540, 332);
-            this.cboIS_CHECK_ERROR.Name = "cboIS_CHECK_ERROR";
-            this.cboIS_CHECK_ERROR.Size = new Size(210, 20);
+            this.cmbIS_CHECK_ERROR.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cmbIS_CHECK_ERROR.Location = new Point(540, 332);
+            this.cmbIS_CHECK_ERROR.Name = "cmbIS_CHECK_ERROR";
+            this.cmbIS_CHECK_ERROR.Size = new Size(210, 20);
             // 
             // frmError
             // 
             this.AutoScaleDimensions = new SizeF(6F, 12F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(760, 430);
-            this.Controls.Add(this.cboIS_CHECK_ERROR);
+            this.Controls.Add(this.cmbIS_CHECK_ERROR);
             this.Controls.Add(this.label6);
             this.Controls.Add(this.txtERROR_STANDARD);
             this.Controls.Add(this.label5);
@@ -236,7 +236,7 @@ namespace ELBEREX.SYSMANAGEWS
             this.Controls.Add(this.label3);
             this.Controls.Add(this.txtERROR_CODE);
             this.Controls.Add(this.label2);
-            this.Controls.Add(this.cboERROR_TYPE);
+            this.Controls.Add(this.cmbERROR_TYPE);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.dgvError);
             this.Controls.Add(this.toolStrip1);
@@ -270,7 +270,7 @@ namespace ELBEREX.SYSMANAGEWS
         private DataGridViewTextBoxColumn ERROR_STANDARD;
         private DataGridViewTextBoxColumn IS_CHECK_ERROR;
         private Label label1;
-        private ComboBox cboERROR_TYPE;
+        private ComboBox cmbERROR_TYPE;
         private Label label2;
         private TextBox txtERROR_CODE;
         private Label label3;
@@ -280,7 +280,7 @@ namespace ELBEREX.SYSMANAGEWS
         private Label label5;
         private TextBox txtERROR_STANDARD;
         private Label label6;
-        private ComboBox cboIS_CHECK_ERROR;
+        private ComboBox cmbIS_CHECK_ERROR;
         private System.Data.DataTable dt_error = new System.Data.DataTable();
         private string strState = string.Empty;
         private string strCodey = string.Empty;

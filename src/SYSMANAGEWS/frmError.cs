@@ -16,12 +16,12 @@ namespace ELBEREX.SYSMANAGEWS
         private void frmError_Load(object sender, EventArgs e)
         {
             dgvError.RegisterExistHeaderColumn();
-            cboIS_CHECK_ERROR.DisplayMember = "ch";
-            cboIS_CHECK_ERROR.ValueMember = "is_check_error";
-            cboIS_CHECK_ERROR.DataSource = SysManageWSDal.ReturnDict();
-            cboERROR_TYPE.DisplayMember = "error_type";
-            cboERROR_TYPE.ValueMember = "error_type_code";
-            cboERROR_TYPE.DataSource = SysManageWSDal.ReturnEmrErrorDict();
+            cmbIS_CHECK_ERROR.DisplayMember = "ch";
+            cmbIS_CHECK_ERROR.ValueMember = "is_check_error";
+            cmbIS_CHECK_ERROR.DataSource = SysManageWSDal.ReturnDict();
+            cmbERROR_TYPE.DisplayMember = "error_type";
+            cmbERROR_TYPE.ValueMember = "error_type_code";
+            cmbERROR_TYPE.DataSource = SysManageWSDal.ReturnEmrErrorDict();
             LoadError();
         }
 
@@ -32,11 +32,11 @@ namespace ELBEREX.SYSMANAGEWS
         {
             strState = "";
             dt_error = SysManageWSDal.GetErrorDict();
-            dt_error.DefaultView.RowFilter = "error_type_code1 = '" + Convert.ToString(cboERROR_TYPE.SelectedValue).Replace("'", "''") + "'";
+            dt_error.DefaultView.RowFilter = "error_type_code1 = '" + Convert.ToString(cmbERROR_TYPE.SelectedValue).Replace("'", "''") + "'";
             dgvError.DataSource = dt_error.DefaultView;
         }
 
-        private void cboERROR_TYPE_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbERROR_TYPE_SelectedIndexChanged(object sender, EventArgs e)
         {
             LoadError();
         }
@@ -61,7 +61,7 @@ namespace ELBEREX.SYSMANAGEWS
                 txtERROR_NAME.Text = Convert.ToString(row.Cells["ERROR_NAME"].Value);
                 txtERROR_SCORE.Text = Convert.ToString(row.Cells["ERROR_SCORE"].Value);
                 txtERROR_STANDARD.Text = Convert.ToString(row.Cells["ERROR_STANDARD"].Value);
-                cboIS_CHECK_ERROR.SelectedValue = Convert.ToString(row.Cells["IS_CHECK_ERROR"].Value);
+                cmbIS_CHECK_ERROR.SelectedValue = Convert.ToString(row.Cells["IS_CHECK_ERROR"].Value);
             }
         }
 
@@ -69,7 +69,7 @@ namespace ELBEREX.SYSMANAGEWS
         {
             int n;
             strState = "insert";
-            txtERROR_CODE.Text = (int.TryParse(SysManageWSDal.GetEmrErrorDictMax(Convert.ToString(cboERROR_TYPE.SelectedValue)), out n) ? n + 1 : 1).ToString();
+            txtERROR_CODE.Text = (int.TryParse(SysManageWSDal.GetEmrErrorDictMax(Convert.ToString(cmbERROR_TYPE.SelectedValue)), out n) ? n + 1 : 1).ToString();
             txtERROR_NAME.Text = "";
             txtERROR_SCORE.Text = "";
             txtERROR_STANDARD.Text = "";
@@ -95,7 +95,7 @@ namespace ELBEREX.SYSMANAGEWS
             {
                 if (MessageBox.Show("确定删除？", "信息提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    SysManageWSDal.DeleteEmrErrorDict(Convert.ToString(cboERROR_TYPE.SelectedValue),
+                    SysManageWSDal.DeleteEmrErrorDict(Convert.ToString(cmbERROR_TYPE.SelectedValue),
                         Convert.ToString(dgvError.SelectedRows[0].Cells["ERROR_CODE"].Value));
                     LoadError();
                 }
@@ -108,8 +108,8 @@ namespace ELBEREX.SYSMANAGEWS
 
         private void toolStripSave_Click(object sender, EventArgs e)
         {
-            string strType = Convert.ToString(cboERROR_TYPE.SelectedValue);
-            string strCheck = Convert.ToString(cboIS_CHECK_ERROR.SelectedValue);
+            string strType = Convert.ToString(cmbERROR_TYPE.SelectedValue);
+            string strCheck = Convert.ToString(cmbIS_CHECK_ERROR.SelectedValue);
             if (strState == "")
             {
                 MessageBox.Show("请先点击插入或修改！");

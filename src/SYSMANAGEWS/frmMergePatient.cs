@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using ELBEREX.EmrSysDAL;
 
 namespace ELBEREX.SYSMANAGEWS
 {
@@ -48,6 +49,17 @@ namespace ELBEREX.SYSMANAGEWS
             if (strUid == strOid)
             {
                 MessageBox.Show("保留的病人ID和被合并的病人ID不能相同！");
+                return;
+            }
+            int intVid, intVidy;
+            if (!int.TryParse(txtVisitID.Text.Trim(), out intVid) || !int.TryParse(txtMergeVisitID.Text.Trim(), out intVidy))
+            {
+                MessageBox.Show("请输入保留的病人和被合并的病人的住院次数！");
+                return;
+            }
+            if (DALUse.GetCount("select count(*) from pat_visit where patient_id=@patient_id and visit_id=@visit_id", "patient_id", strUid, "visit_id", intVid) > 0)
+            {
+                MessageBox.Show("保留的病人已有第" + intVid + "次住院！");
                 return;
             }
             if (MessageBox.Show("确定将病人" + strOid + "合并到病人" + strUid + "吗？", "合并病人", MessageBoxButtons.YesNo) != DialogResult.Yes) return;

@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 using ELBEREX.EmrSysDAL;
 
@@ -18,21 +17,6 @@ namespace ELBEREX.SYSMANAGEWS
         private static int PatientCount(string strPID)
         {
             return DALUse.GetCount("select count(*) from pat_master_index where patient_id=@patient_id", "patient_id", strPID);
-        }
-
-        private void btnQuery_Click(object sender, EventArgs e)
-        {
-            txtName.Text = txtSex.Text = txtDateOfBirth.Text = "";
-            DataTable dt = DALUse.Query("select name,sex,date_of_birth from pat_master_index where patient_id=@patient_id", "patient_id", txtOldPatientID.Text.Trim()).Tables[0];
-            if (dt.Rows.Count == 0)
-            {
-                MessageBox.Show("没有该病人！");
-                return;
-            }
-            txtName.Text = dt.Rows[0]["name"].ToString();
-            txtSex.Text = dt.Rows[0]["sex"].ToString();
-            if (dt.Rows[0]["date_of_birth"] != DBNull.Value)
-                txtDateOfBirth.Text = Convert.ToDateTime(dt.Rows[0]["date_of_birth"]).ToString("yyyy-MM-dd");
         }
 
         private void btnModify_Click(object sender, EventArgs e)

@@ -24,7 +24,7 @@ namespace ELBEREX.SYSMANAGEWS
         private void InitializeComponent()
         {
             this.label1 = new System.Windows.Forms.Label();
-            this.cboTemplet = new System.Windows.Forms.ComboBox();
+            this.cmbTemplet = new System.Windows.Forms.ComboBox();
             this.btnExport = new System.Windows.Forms.Button();
             this.btnClose = new System.Windows.Forms.Button();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
@@ -37,13 +37,13 @@ namespace ELBEREX.SYSMANAGEWS
             this.label1.Name = "label1";
             this.label1.Text = "病历模板：";
             // 
-            // cboTemplet
+            // cmbTemplet
             // 
-            this.cboTemplet.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboTemplet.Location = new System.Drawing.Point(90, 22);
-            this.cboTemplet.Name = "cboTemplet";
-            this.cboTemplet.Size = new System.Drawing.Size(230, 20);
-            this.cboTemplet.TabIndex = 0;
+            this.cmbTemplet.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbTemplet.Location = new System.Drawing.Point(90, 22);
+            this.cmbTemplet.Name = "cmbTemplet";
+            this.cmbTemplet.Size = new System.Drawing.Size(230, 20);
+            this.cmbTemplet.TabIndex = 0;
             // 
             // btnExport
             // 
@@ -76,7 +76,7 @@ namespace ELBEREX.SYSMANAGEWS
             this.ClientSize = new System.Drawing.Size(340, 100);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.btnExport);
-            this.Controls.Add(this.cboTemplet);
+            this.Controls.Add(this.cmbTemplet);
             this.Controls.Add(this.label1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -92,7 +92,7 @@ namespace ELBEREX.SYSMANAGEWS
         #endregion
 
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.ComboBox cboTemplet;
+        private System.Windows.Forms.ComboBox cmbTemplet;
         private System.Windows.Forms.Button btnExport;
         private System.Windows.Forms.Button btnClose;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;

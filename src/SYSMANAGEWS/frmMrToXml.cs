@@ -21,15 +21,15 @@ namespace ELBEREX.SYSMANAGEWS
 
         private void frmMrToXml_Load(object sender, EventArgs e)
         {
-            cboTemplet.DisplayMember = "codename";
-            cboTemplet.ValueMember = "codeitem";
-            cboTemplet.DataSource = SysManageWSDal.GetTemplet();
-            cboTemplet.SelectedIndex = -1;
+            cmbTemplet.DisplayMember = "codename";
+            cmbTemplet.ValueMember = "codeitem";
+            cmbTemplet.DataSource = SysManageWSDal.GetTemplet();
+            cmbTemplet.SelectedIndex = -1;
         }
 
         private void btnExport_Click(object sender, EventArgs e)
         {
-            if (cboTemplet.SelectedIndex < 0)
+            if (cmbTemplet.SelectedIndex < 0)
             {
                 MessageBox.Show("请选择模板！");
                 return;
@@ -37,7 +37,7 @@ namespace ELBEREX.SYSMANAGEWS
             if (saveFileDialog1.ShowDialog(this) != DialogResult.OK) return;
             try
             {
-                DataTable dt = SysManageWSDal.GetMrFIle(cboTemplet.SelectedValue.ToString());
+                DataTable dt = SysManageWSDal.GetMrFIle(cmbTemplet.SelectedValue.ToString());
                 dt.TableName = "MR_FILE_INDEX";
                 dt.DataSet.WriteXml(saveFileDialog1.FileName);
                 MessageBox.Show("导出完成，共" + dt.Rows.Count + "条记录！");

@@ -43,10 +43,11 @@ namespace ELBEREX.SYSMANAGEWS
         {
             try
             {
-                string strSQL = "select u.user_name,a.description,d.operate_desc,l.operate_date_time from emr_user_operate_log l"
+                string strSQL = "select u.user_name,a.description,coalesce(d.operate_desc,m.operate_desc) as operate_desc,l.operate_date_time from emr_user_operate_log l"
                     + " left join users u on u.user_id=l.user_id"
                     + " left join applications a on a.application=l.application"
                     + " left join emr_user_operate_monitor_dict d on d.application=l.application and d.operate_id=l.operate_id"
+                    + " left join emr_user_operate_monitor m on m.application=l.application and m.operate_id=l.operate_id"
                     + " where (@a='' or l.application=@a) and (@u='' or l.user_id=@u) and l.operate_date_time>=@f and l.operate_date_time<@t"
                     + " order by l.operate_date_time desc";
                 dgvOperateLog.DataSource = DALUse.Query(strSQL, "a", cmbModule.SelectedValue.ToString(), "u", cmbUser.SelectedValue.ToString(),

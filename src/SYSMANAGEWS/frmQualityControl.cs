@@ -16,10 +16,10 @@ namespace ELBEREX.SYSMANAGEWS
         private void frmQualityControl_Load(object sender, EventArgs e)
         {
             dgvError.RegisterExistHeaderColumn();
-            cboERROR_TYPE.DisplayMember = "error_type";
-            cboERROR_TYPE.ValueMember = "error_type_code";
-            cboERROR_TYPE.DataSource = SysManageWSDal.GetErrorType();
-            cboIS_CHECK_ERROR.SelectedIndex = 0;
+            cmbERROR_TYPE.DisplayMember = "error_type";
+            cmbERROR_TYPE.ValueMember = "error_type_code";
+            cmbERROR_TYPE.DataSource = SysManageWSDal.GetErrorType();
+            cmbIS_CHECK_ERROR.SelectedIndex = 0;
             LoadError();
         }
 
@@ -39,7 +39,7 @@ namespace ELBEREX.SYSMANAGEWS
         private string NextCode()
         {
             int n;
-            return (int.TryParse(SysManageWSDal.GetIndex(Convert.ToString(cboERROR_TYPE.SelectedValue)), out n) ? n + 1 : 1).ToString();
+            return (int.TryParse(SysManageWSDal.GetIndex(Convert.ToString(cmbERROR_TYPE.SelectedValue)), out n) ? n + 1 : 1).ToString();
         }
 
         private void dgvError_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -59,16 +59,16 @@ namespace ELBEREX.SYSMANAGEWS
                 strState = "";
                 strTypey = Convert.ToString(row.Cells["ERROR_TYPE_CODE1"].Value);
                 strCodey = Convert.ToString(row.Cells["ERROR_CODE"].Value);
-                cboERROR_TYPE.SelectedValue = strTypey;
+                cmbERROR_TYPE.SelectedValue = strTypey;
                 txtERROR_CODE.Text = strCodey;
                 txtERROR_NAME.Text = Convert.ToString(row.Cells["ERROR_NAME"].Value);
                 txtERROR_SCORE.Text = Convert.ToString(row.Cells["ERROR_SCORE"].Value);
                 txtERROR_STANDARD.Text = Convert.ToString(row.Cells["ERROR_STANDARD"].Value);
-                cboIS_CHECK_ERROR.SelectedIndex = Convert.ToString(row.Cells["IS_CHECK_ERROR"].Value) == "0" ? 1 : 0;
+                cmbIS_CHECK_ERROR.SelectedIndex = Convert.ToString(row.Cells["IS_CHECK_ERROR"].Value) == "0" ? 1 : 0;
             }
         }
 
-        private void cboERROR_TYPE_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbERROR_TYPE_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (strState == "insert")
             {
@@ -83,7 +83,7 @@ namespace ELBEREX.SYSMANAGEWS
             txtERROR_NAME.Text = "";
             txtERROR_SCORE.Text = "";
             txtERROR_STANDARD.Text = "";
-            cboIS_CHECK_ERROR.SelectedIndex = 0;
+            cmbIS_CHECK_ERROR.SelectedIndex = 0;
             txtERROR_NAME.Focus();
         }
 
@@ -119,8 +119,8 @@ namespace ELBEREX.SYSMANAGEWS
 
         private void toolStripSave_Click(object sender, EventArgs e)
         {
-            string strType = Convert.ToString(cboERROR_TYPE.SelectedValue);
-            string strCheck = cboIS_CHECK_ERROR.SelectedIndex == 1 ? "0" : "1";
+            string strType = Convert.ToString(cmbERROR_TYPE.SelectedValue);
+            string strCheck = cmbIS_CHECK_ERROR.SelectedIndex == 1 ? "0" : "1";
             if (strState == "")
             {
                 MessageBox.Show("请先点击插入或修改！");
