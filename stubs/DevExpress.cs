@@ -370,10 +370,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             return column == null ? null : Grid?.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
         }
 
-        // As the real grid, focus the row that takes the place of the removed one.
+        // As the real grid, focus the row that takes the place of the removed one (the new last row
+        // when the last was removed). Mono keeps the current cell's address one row behind the
+        // current row here, so the handle is set again from the current row.
         internal void RowsRemoved(int index)
         {
-            if (FocusedRowHandle < 0 && RowCount > 0) FocusedRowHandle = Math.Min(index, RowCount - 1);
+            int row = Grid.CurrentCell?.RowIndex ?? Math.Min(index, RowCount - 1);
+            if (row != FocusedRowHandle) FocusedRowHandle = row;
             else CurrentChanged();
         }
 
@@ -412,6 +415,12 @@ namespace DevExpress.XtraGrid
             Controls.Add(Grid);
             Grid.CurrentCellChanged += (s, e) => (MainView as GridView)?.CurrentChanged();
             Grid.RowsRemoved += (s, e) => (MainView as GridView)?.RowsRemoved(e.RowIndex);
+            // A click on a row's indicator focuses that row (Mono only selects it).
+            Grid.MouseClick += (s, e) =>
+            {
+                DataGridView.HitTestInfo hit = Grid.HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.RowHeader && MainView is GridView view) view.FocusedRowHandle = hit.RowIndex;
+            };
             Grid.CellFormatting += OnCellFormatting;
             Grid.DataError += (s, e) => e.ThrowException = false;
             Grid.Leave += (s, e) => { Grid.EndEdit(); binding.EndEdit(); };

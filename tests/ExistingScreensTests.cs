@@ -246,11 +246,19 @@ namespace SYSMANAGEWS.Tests
             Assert.Equal(1, DALUse.GetCount("select count(*) from emr_templet_register_item_dict where item_type='替换' and item_name='性别'"));
             Assert.Equal(2, gv.RowCount);
 
-            gv.FocusedRowHandle = 0;
+            DALUse.ExecuteSql("insert into emr_replace_dict (dept_code,findtext,targettext,target,source) select '01',t,'姓名','02','03' from unnest(array['李四','王五']) t");
+            f.Close();
+            f = Ui.Open(new frmReplace());
+            gv = Ui.Get<GridView>(f, "gvReplace");
+            grid = Ui.Get<DataGridView>(Ui.Get<GridControl>(f, "gcReplace"), "Grid");
+            var rules = Enumerable.Range(0, gv.RowCount).Select(i => (string)gv.GetDataRow(i)["FINDTEXT"]).ToList();
+            gv.FocusedRowHandle = 1;
             Ui.Get<ToolStripButton>(f, "toolStripDelete").PerformClick();
-            Assert.Equal("张三", One("select string_agg(findtext,',') from emr_replace_dict"));
-            Assert.Equal(1, gv.RowCount);
-            Assert.Equal("张三", Ui.Get<TextBox>(f, "txtFindText").Text);
+            Assert.Equal(rules[2], Ui.Get<TextBox>(f, "txtFindText").Text);
+            Assert.Equal(rules[2], grid.Rows.Cast<DataGridViewRow>().Single(r => r.Selected).Cells["FINDTEXT"].Value);
+            Ui.Get<ToolStripButton>(f, "toolStripDelete").PerformClick();
+            Assert.Equal(new[] { rules[0], rules[3] }, Enumerable.Range(0, gv.RowCount).Select(i => gv.GetDataRow(i)["FINDTEXT"]));
+            Assert.Equal(0, DALUse.GetCount("select count(*) from emr_replace_dict where findtext in ('" + rules[1] + "','" + rules[2] + "')"));
         }
 
         [Fact]
