@@ -73,16 +73,28 @@ namespace SYSMANAGEWS.Tests
             Ui.Get<Button>(f, "buAdd").PerformClick();
             ListViewItem added = yes.Items[1];
             Assert.Equal("只读:新建", added.Text + ":" + added.SubItems[1].Text);
+            Ui.Call(f, "YesView_MouseUp", yes, new MouseEventArgs(MouseButtons.Left, 1, yes.Items[0].Bounds.X + 2, yes.Items[0].Bounds.Y + 2, 0));
+            Ui.Get<ComboBox>(f, "comboBox1").SelectedIndex = 0;
             Ui.Call(f, "YesView_MouseUp", yes, new MouseEventArgs(MouseButtons.Left, 1, added.Bounds.X + 2, added.Bounds.Y + 2, 0));
             Ui.Get<ComboBox>(f, "comboBox1").SelectedIndex = 1;
             Assert.Equal("读写", added.Text);
+            // Leaving the box unchanged on another row keeps that row's label.
+            Ui.Call(f, "YesView_MouseUp", yes, new MouseEventArgs(MouseButtons.Left, 1, yes.Items[0].Bounds.X + 2, yes.Items[0].Bounds.Y + 2, 0));
+            Ui.Call(f, "comboBox1_Leave", null, EventArgs.Empty);
+            Assert.Equal("只读", yes.Items[0].Text);
             added.Selected = false;
             yes.Items[0].Selected = true;
             Ui.Get<Button>(f, "btRem").PerformClick();
             Assert.Same(added, Assert.Single(yes.Items.Cast<ListViewItem>()));
+            // The selection moved by keyboard does not load its list, so the shown list is saved under 住院病历.
+            tree.SelectedNode = tree.Nodes[1];
             Ui.Get<Button>(f, "btMake").PerformClick();
             Assert.Equal(new[] { "添加成功" }, Ui.Messages);
             Assert.Equal("1:01", One("select string_agg(read_write||':'||function_id,',') from emr_catalog_read_write where catalog_code='01'"));
+            added.Selected = true;
+            Ui.Get<Button>(f, "btRem").PerformClick();
+            Ui.Get<Button>(f, "btMake").PerformClick();
+            Assert.Equal(0, DALUse.GetCount("select count(*) from emr_catalog_read_write"));
         }
 
         [Fact]
@@ -187,23 +199,23 @@ namespace SYSMANAGEWS.Tests
             DALUse.ExecuteSql("insert into spec_symbol_dict (symbol,show_toolbar,show_order) values ('①',1,1),('②',1,2),('③',0,3)");
             var f = Ui.Open(new frmSpecialSymbolsMaintenance());
             GridView gv = Ui.Get<GridView>(f, "gridViewSpecialSymbols");
-            Assert.Equal(2, gv.RowCount);
+            Assert.Equal(3, gv.RowCount);
             gv.GetDataRow(0)["SYMBOL"] = "❶";
             gv.FocusedRowHandle = 1;
             Ui.Get<Button>(f, "btnDelExclude").PerformClick();
             Ui.Get<Button>(f, "btnAddExclude").PerformClick();
-            Assert.Equal(1, gv.FocusedRowHandle);
-            gv.GetDataRow(1)["SYMBOL"] = "★";
-            gv.GetDataRow(1)["SHOW_ORDER"] = 9;
+            Assert.Equal(2, gv.FocusedRowHandle);
+            gv.GetDataRow(2)["SYMBOL"] = "★";
+            gv.GetDataRow(2)["SHOW_ORDER"] = 9;
             Ui.Get<Button>(f, "simpleButtonSave").PerformClick();
             Assert.Equal("❶1,③0,★1", One("select string_agg(symbol||show_toolbar,',' order by show_order) from spec_symbol_dict"));
-            gv.GetDataRow(1)["SHOW_ORDER"] = 8;
+            gv.GetDataRow(2)["SHOW_ORDER"] = 8;
             Ui.Get<Button>(f, "simpleButtonSave").PerformClick();
             f.Close();
             f = Ui.Open(new frmSpecialSymbolsMaintenance());
             gv = Ui.Get<GridView>(f, "gridViewSpecialSymbols");
-            Assert.Equal(new object[] { "❶", "★" }, Enumerable.Range(0, gv.RowCount).Select(i => gv.GetDataRow(i)["SYMBOL"]));
-            Assert.Equal(8, gv.GetDataRow(1)["SHOW_ORDER"]);
+            Assert.Equal(new object[] { "❶", "③", "★" }, Enumerable.Range(0, gv.RowCount).Select(i => gv.GetDataRow(i)["SYMBOL"]));
+            Assert.Equal(8, gv.GetDataRow(2)["SHOW_ORDER"]);
         }
         [Fact]
         public void ReplaceRulesListedEditedSavedDeleted()

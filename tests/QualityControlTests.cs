@@ -84,6 +84,12 @@ namespace SYSMANAGEWS.Tests
             Ui.Get<TextBox>(f, "txtERROR_NAME").Text = "现病史不全";
             Ui.Click(f, "toolStripSave");
             Assert.Equal("现病史不全", Error("1", "3", "error_name"));
+            Ui.SelectRow(grid, "ERROR_CODE", "3");
+            Ui.Click(f, "toolStripUpdate");
+            Ui.Get<TextBox>(f, "txtERROR_CODE").Text = "2";
+            Ui.Click(f, "toolStripSave");
+            Assert.Equal("修改失败！", Ui.Messages.Last());
+            Assert.Equal("现病史不全", Error("1", "3", "error_name"));
 
             Ui.SelectRow(grid, "ERROR_CODE", "3");
             Ui.Click(f, "toolStripDelete");

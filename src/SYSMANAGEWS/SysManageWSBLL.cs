@@ -59,6 +59,7 @@ namespace ELBEREX.SYSMANAGEWS
         {
             string strSql = string.Empty;
             bool bResult = false;
+            bool bError = false;
 
             DataTable dtID = new DataTable();
 
@@ -98,10 +99,12 @@ namespace ELBEREX.SYSMANAGEWS
                 }catch(Exception ex)
                 {
                     ex.Message.ToString();
+                    bError = true;
                 }
 
             }
-            return bResult;
+            // A statement that failed makes the whole change count as failed.
+            return bResult && !bError;
         }
 
         /// <summary>
@@ -152,9 +155,9 @@ namespace ELBEREX.SYSMANAGEWS
                         }
                     }
                     
-                }catch(Exception ex)
+                }catch(Exception)
                 {
-                    ex.GetType();
+                    throw;
                 }finally
                 {
                     dr.Dispose();

@@ -182,7 +182,8 @@ namespace ELBEREX.SYSMANAGEWS
                  strSQL += "case when user_type='0' then '实习医师' when user_type='1' then '进修医师' when user_type='9' then '本院医师' end as user_type_name,user_type,";
                  strSQL += "(select role_name from  app_special_role b where a.application=b.application and a.role_value=b.role_value) as role_value_name,role_value  ";
                  strSQL += " from emr_catalog_by_module a where application ='" + SafeSql(strModule.Trim()) + "' and catalog_code='" + SafeSql(strCatalog.Trim()) + "' and user_type='"+SafeSql(strUserType)+"' and role_value='"+SafeSql(strRoleValue)+"' ";
-                 dr=DALUse.Query(strSQL).Tables[0].Rows[0];
+                 DataTable dt = DALUse.Query(strSQL).Tables[0];
+                 if (dt.Rows.Count > 0) dr = dt.Rows[0];
             }
             return dr;
         }
@@ -540,7 +541,7 @@ namespace ELBEREX.SYSMANAGEWS
             string strSQL = string.Empty;
             try
             {
-                if (strName != "" || strValue != "" || strItem != "")
+                if (strName != "" && strValue != "" && strItem != "")
                 {
                     strSQL = "select count(*) from emr_first_page_item_dict where ";
                     strSQL += " field_name='" + SafeSql(strName.Trim()) + "' ";
@@ -934,7 +935,7 @@ namespace ELBEREX.SYSMANAGEWS
         {
             bool b = false;
             string strSQL = string.Empty;
-            if (strType != "" || strCode != "")
+            if (strType != "" && strCode != "")
             {
                 strSQL = "select count(*) from emr_error_dict where ERROR_TYPE_CODE='" + SafeSql(strType.Trim()) + "' and ERROR_CODE='" +
                     SafeSql(strCode.Trim()) + "'";
@@ -974,13 +975,14 @@ namespace ELBEREX.SYSMANAGEWS
         {
             bool b = false;
             string strSQL = string.Empty;
-            if (strType!="" || strCode!="")
+            if (strType!="" && strCode!="")
             {
                 try
                 {
                     strSQL = "select count(*) from emr_error_dict where ERROR_TYPE_CODE='"+SafeSql(strType.Trim())+"' and ERROR_CODE='"+
                         SafeSql(strCode.Trim())+"'";
-                    if (DALUse.GetCount(strSQL) < 2)
+                    // The row being edited is the only one allowed to hold its own key already.
+                    if (DALUse.GetCount(strSQL) < (strType.Trim() == strTypey.Trim() && strCode.Trim() == strCodey.Trim() ? 2 : 1))
                     { 
                         strSQL = "";
                         strSQL = "update emr_error_dict set ERROR_TYPE_CODE='" + SafeSql(strType.Trim()) + "',ERROR_CODE='" +

@@ -15,6 +15,7 @@ namespace ELBEREX.SYSMANAGEWS
             EmrSysCom.EmrSysPubVar.setStationName("SYSMANAGEWS");
             frmSysManageWS frm = new frmSysManageWS();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
     }

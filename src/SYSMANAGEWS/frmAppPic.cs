@@ -199,8 +199,8 @@ namespace ELBEREX.SYSMANAGEWS
                 fs.Read(myByte, 0, myByte.Length);
                 fs.Close();
                 btPicture = myByte;
-                // The bytes are stored first and the preview comes from the file itself.
-                PictureBox.Image = Bitmap.FromFile(strFileName);
+                // The bytes are stored first and the preview comes from them, so the file is not held.
+                PictureBox.Image = Image.FromStream(new MemoryStream(myByte));
                 // Update only when the row exists, so no new row is created for an unknown key.
                 string strSQL = "select count(application) from applications where application='" + EscapeSql(strApplication) + "'";
                 object os = DALUse.GetSingle(strSQL);
@@ -233,7 +233,7 @@ namespace ELBEREX.SYSMANAGEWS
                 fs.Read(myByte, 0, myByte.Length);
                 fs.Close();
                 this.btFocus_Picture = myByte;
-                this.FoucsPictureBox.Image = Bitmap.FromFile(strFileName);
+                this.FoucsPictureBox.Image = Image.FromStream(new MemoryStream(myByte));
                 string strSQL = "select count(application) from applications where application='" + EscapeSql(strApplication) + "'";
                 object os = DALUse.GetSingle(strSQL);
                 if (os != null)
@@ -263,7 +263,9 @@ namespace ELBEREX.SYSMANAGEWS
                 strApplication = oDgvr.Cells["application"].Value.ToString();
                 dsapplication(strApplication, false);
                 // Both previews are cleared first so a row with a null column shows blank instead
-                // of the previous row's image.
+                // of the previous row's image, which is disposed.
+                if (PictureBox.Image != null) PictureBox.Image.Dispose();
+                if (FoucsPictureBox.Image != null) FoucsPictureBox.Image.Dispose();
                 PictureBox.Image = null;
                 FoucsPictureBox.Image = null;
                 if (dsApp.Tables.Count > 0 && dsApp.Tables[0].Rows.Count > 0)

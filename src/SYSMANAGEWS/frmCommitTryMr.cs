@@ -257,11 +257,10 @@ namespace ELBEREX.SYSMANAGEWS
                             }
                         }
                     }
-                    // All twelve deletes for one visit are passed together to ExecuteSqlTran. Only
-                    // the first delete is keyed by patient alone, so it clears that patient's rows
-                    // for every visit.
-                    string[] strSql1 = new string[12];
-                    strSql1[0] = "delete from emr_error_detail_master where patient_id='" + patientKey + "'";
+                    // All thirteen deletes for one visit, the file index among them, are passed
+                    // together to ExecuteSqlTran.
+                    string[] strSql1 = new string[13];
+                    strSql1[0] = "delete from emr_error_detail_master where patient_id='" + patientKey + "' and visit_id=" + visitID;
                     strSql1[1] = "delete from pat_visit where patient_id='" + patientKey + "' and visit_id=" + visitID;
                     strSql1[2] = "delete from adt_log where patient_id='" + patientKey + "' and visit_id=" + visitID;
                     strSql1[3] = "delete from emr_need_monitor where patient_id='" + patientKey + "' and visit_id=" + visitID;
@@ -273,6 +272,7 @@ namespace ELBEREX.SYSMANAGEWS
                     strSql1[9] = "delete from pat_diagnosis where patient_id='" + patientKey + "' and visit_id=" + visitID;
                     strSql1[10] = "delete from operation where patient_id='" + patientKey + "' and visit_id=" + visitID;
                     strSql1[11] = "delete from emr_online_monitor where patient_id='" + patientKey + "' and visit_id=" + visitID;
+                    strSql1[12] = "delete from mr_file_index where patient_id='" + patientKey + "' and visit_id=" + visitID;
                     DALUse.ExecuteSqlTran(strSql1);
                 }
                 MessageBox.Show("ok");

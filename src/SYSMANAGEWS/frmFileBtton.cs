@@ -17,6 +17,11 @@ namespace ELBEREX.SYSMANAGEWS
         /// combo's Leave and SelectedIndexChanged handlers.
         /// </summary>
         System.Windows.Forms.ListViewItem lvItem;
+
+        /// <summary>
+        /// Type code of the lists shown, set once both have loaded. btMake saves under this code.
+        /// </summary>
+        string strCatalogCode;
         
         #endregion
 
@@ -77,17 +82,18 @@ namespace ELBEREX.SYSMANAGEWS
                 if (strNode != null && strNode != "")
                 {
                     // Both queries run before either list is cleared, so a failing query leaves
-                    // both lists showing the previous type.
+                    // both lists, and the code they are saved under, on the previous type.
                     DataTable YesList = SysManageWSDal.GetFileButton(strNode.Trim());
                     DataTable NotList = SysManageWSDal.GetBttonName(strNode.Trim());
                     YesLoad(YesList);
                     NotLoad(NotList);
+                    strCatalogCode = strNode.Trim();
                     YesList.Dispose();
                 }
             }
             catch (Exception ex)
             {
-                ex.GetType();
+                MessageBox.Show(ex.Message, "提示信息");
             }
         }
         /// <summary>
@@ -196,6 +202,8 @@ namespace ELBEREX.SYSMANAGEWS
                     itemRect.Y += YesView.Top;
                     itemRect.X += YesView.Left;
                     comboBox1.Bounds = itemRect;
+                    // The box starts on this row's label, so leaving it unchanged keeps the label.
+                    comboBox1.SelectedIndex = comboBox1.Items.IndexOf(lvItem.SubItems[0].Text);
                     try
                     {
                         comboBox1.Visible = true;
@@ -354,11 +362,13 @@ namespace ELBEREX.SYSMANAGEWS
         /// <param name="e"></param>
         private void btMake_Click(object sender, EventArgs e)
         {
-            // With no assigned rows, nothing is written and neither call below is made.
-            if (FatherView.SelectedNode != null && YesView.Items.Count>0)
+            // Nothing is written until a type has been loaded. Its rows are cleared, so a type
+            // whose buttons were all removed keeps none.
+            if (strCatalogCode != null)
             {
+                string strError = "";
                 // Called once with the type code before any row is written.
-                SysManageWSBll.EmrCatalogReadWriteDate(FatherView.SelectedNode.Tag.ToString());
+                SysManageWSBll.EmrCatalogReadWriteDate(strCatalogCode);
                 foreach (System.Windows.Forms.ListViewItem Lvi in YesView.Items)
                 {
                     try
@@ -373,16 +383,16 @@ namespace ELBEREX.SYSMANAGEWS
                         // This is the button id kept in column 1's Tag. A null Tag throws, and
                         // that row is skipped while the rest still save.
                         string textname = Lvi.SubItems[1].Tag.ToString();
-                       string excode= FatherView.SelectedNode.Tag.ToString();
+                       string excode= strCatalogCode;
                         SysManageWSBll.EmrCatalogReadWriteUpdate(excode, readwrite, textname);
                     }
                     catch (Exception ex)
                     {
-                        ex.Message.ToString();
+                        strError = ex.Message;
                     }
                 }
-                // Shown whenever the loop finishes, whichever rows failed.
-                System.Windows.Forms.MessageBox.Show("添加成功","提示信息");
+                // A row that failed is reported in place of the success message.
+                System.Windows.Forms.MessageBox.Show(strError == "" ? "添加成功" : strError,"提示信息");
             }
         }
         #endregion

@@ -78,9 +78,9 @@ namespace ELBEREX.SYSMANAGEWS
         private void FillReplace()
         {
             // The inner join hides any rule whose TARGETTEXT has no matching ITEM_NAME in the item
-            // dictionary.
+            // dictionary; distinct lists a rule once when its name is registered more than once.
             strSQL =
-                "select a.* from emr_replace_dict a,emr_templet_register_item_dict b where a.targettext=b.ITEM_NAME ";
+                "select distinct a.* from emr_replace_dict a,emr_templet_register_item_dict b where a.targettext=b.ITEM_NAME ";
             dtReplace = DALUse.Query(strSQL).Tables[0];
             gcReplace.DataSource = dtReplace;
         }

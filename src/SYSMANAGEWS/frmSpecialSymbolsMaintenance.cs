@@ -106,10 +106,10 @@ namespace ELBEREX.SYSMANAGEWS {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void frmSpecialSymbolsMaintenance_Load(object sender, EventArgs e) {
-            // Only rows with SHOW_TOOLBAR = 1 are loaded, in SHOW_ORDER order. KEEP_OLD_SYMBOL
+            // Every row is loaded, shown or not, in SHOW_ORDER order. KEEP_OLD_SYMBOL
             // keeps the symbol as it was read, so a row can still be matched to its stored record
             // after its SYMBOL cell is edited.
-            dsResult = DALUse.Query("select t.*,SYMBOL as KEEP_OLD_SYMBOL from spec_symbol_dict t where t.show_toolbar = 1 order by t.show_order");
+            dsResult = DALUse.Query("select t.*,SYMBOL as KEEP_OLD_SYMBOL from spec_symbol_dict t order by t.show_order");
             if (dsResult.Tables.Count > 0) {
                 dtResult = dsResult.Tables[0];
                 gridControlSpecialSymbols.DataSource = dsResult.Tables[0];

@@ -241,15 +241,15 @@ namespace ELBEREX.TempletWS
             DataTable dt = new DataTable();
             try
             {
-                // If the query throws, the empty table created above is returned, so the tree
-                // stays empty.
+                // If the query throws, its message is shown and the empty table created above is
+                // returned, so the tree stays empty.
                 dt = DALUse.Query(
                       "select catalog_code,catalog_name from emr_catalog_dict "
                       + " where catalog_type='2'").Tables[0];
             }
             catch (Exception ex)
             {
-                ex.GetType();
+                MessageBox.Show(ex.Message, "提示信息");
             }
             return dt;
         }
@@ -295,8 +295,8 @@ namespace ELBEREX.TempletWS
                             FileName[2] = item.SubItems[0].Tag.ToString();
                             // Because of the short-circuit, the file is opened only after
                             // retrieval succeeds. It is edited and stored only when both calls
-                            // return true. A template that fails either call is skipped without a
-                            // message and still counts toward success.
+                            // return true. A template that fails either call is skipped and its
+                            // name recorded.
                             if (EMRArchiveAdaperUse.retrieveEmrFile(FileName)
                                   && axEMRPadAssist1.FileOpen(EmrSysPubVar.getTempFileFullName(), 0))
                             {
@@ -307,23 +307,26 @@ namespace ELBEREX.TempletWS
                                 axEMRPadAssist1.FileSave();
                                 EMRArchiveAdaperUse.storageEmrFile(FileName);
                             }
+                            else
+                                strErrMsg += FileName[1] + " ";
                         }
                     }
                     catch (Exception ex)
                     {
                         // An exception ends the whole loop, so listed templates after the failing
-                        // one are not processed. The name is recorded only here, which suppresses
-                        // the success message.
-                        strErrMsg = FileName[1].ToString();
+                        // one are not processed. Its name is recorded as well.
+                        strErrMsg += FileName[1] + " ";
                         ex.GetType();
                     }
                     finally
                     {
-                        // strErrMsg stays empty unless the catch ran.
+                        // strErrMsg stays empty unless a template failed, and then it names them.
                         if (strErrMsg == "")
                         {
                             MessageBox.Show("文件替换成功", "提示信息");
                         }
+                        else
+                            MessageBox.Show("以下模板替换失败：" + strErrMsg, "提示信息");
                     }
                 }
             }
