@@ -73,13 +73,14 @@ namespace SYSMANAGEWS.Tests
             Ui.Get<Button>(f, "buAdd").PerformClick();
             ListViewItem added = yes.Items[1];
             Assert.Equal("只读:新建", added.Text + ":" + added.SubItems[1].Text);
-            Ui.Call(f, "YesView_MouseUp", yes, new MouseEventArgs(MouseButtons.Left, 1, yes.Items[0].Bounds.X + 2, yes.Items[0].Bounds.Y + 2, 0));
+            Action<ListViewItem> mouseUp = i => Ui.Call(f, "YesView_MouseUp", yes, new MouseEventArgs(MouseButtons.Left, 1, i.Bounds.X + 2, i.Bounds.Y + 2, 0));
+            mouseUp(yes.Items[0]);
             Ui.Get<ComboBox>(f, "comboBox1").SelectedIndex = 0;
-            Ui.Call(f, "YesView_MouseUp", yes, new MouseEventArgs(MouseButtons.Left, 1, added.Bounds.X + 2, added.Bounds.Y + 2, 0));
+            mouseUp(added);
             Ui.Get<ComboBox>(f, "comboBox1").SelectedIndex = 1;
             Assert.Equal("读写", added.Text);
             // Leaving the box unchanged on another row keeps that row's label.
-            Ui.Call(f, "YesView_MouseUp", yes, new MouseEventArgs(MouseButtons.Left, 1, yes.Items[0].Bounds.X + 2, yes.Items[0].Bounds.Y + 2, 0));
+            mouseUp(yes.Items[0]);
             Ui.Call(f, "comboBox1_Leave", null, EventArgs.Empty);
             Assert.Equal("只读", yes.Items[0].Text);
             added.Selected = false;
