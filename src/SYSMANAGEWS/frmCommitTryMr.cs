@@ -46,7 +46,7 @@ namespace ELBEREX.SYSMANAGEWS
             pObjDataSet = DALUse.Query(strSql);
             if (pObjDataSet.Tables.Count > 0)
             {
-                pObjTable = (DataTable)pObjDataSet.Tables[0];
+                pObjTable = pObjDataSet.Tables[0];
                 dgvDept.DataSource = pObjTable.DefaultView;
             }
         }
@@ -105,7 +105,7 @@ namespace ELBEREX.SYSMANAGEWS
                 pObjDataSet = DALUse.Query(strSql);
                 if (pObjDataSet.Tables.Count > 0)
                 {
-                    pObjTable = (DataTable)pObjDataSet.Tables[0];
+                    pObjTable = pObjDataSet.Tables[0];
                     if (pObjTable.Rows.Count > 0)
                     {
                         DataRow item1 = pObjTable.Rows[0];
@@ -207,7 +207,7 @@ namespace ELBEREX.SYSMANAGEWS
             pObjDataSet = DALUse.Query(strSql);
             if (pObjDataSet.Tables.Count > 0)
             {
-                pObjTable = (DataTable)pObjDataSet.Tables[0];
+                pObjTable = pObjDataSet.Tables[0];
                 foreach (DataRow item in pObjTable.Rows)
                 {
                     EmrSysWebservicesUse.myEmrSynchroOutPat(item["DEPT_CODE"].ToString());

@@ -67,21 +67,21 @@ namespace ELBEREX.SYSMANAGEWS
             dgvDict_Master.RegisterExistHeaderColumn();
             dgvDict_Detail.RegisterExistHeaderColumn();
             EmrMaster();
-            ((DataGridView)dgvDict_Master).DataSource = dt_dict_master.DefaultView;
+            dgvDict_Master.DataSource = dt_dict_master.DefaultView;
         }
         private void dgvDict_Master_SelectionChanged(object sender, EventArgs e)
         {
-            if (((DataGridView)dgvDict_Master).SelectedRows.Count > 0)
+            if (dgvDict_Master.SelectedRows.Count > 0)
             {
                 try
                 {
                     // The master grid column is named ITEM_CODE but is bound to CLASS_CODE, so
                     // this reads the category code. A null cell throws here and the message box
                     // shows it.
-                    strClassCode = ((DataGridView)dgvDict_Master).SelectedRows[0].Cells["ITEM_CODE"].Value.ToString();
+                    strClassCode = dgvDict_Master.SelectedRows[0].Cells["ITEM_CODE"].Value.ToString();
                     txtCLASS_CODE.Text = strClassCode;
                     EmrDetail(strClassCode);
-                    ((DataGridView)dgvDict_Detail).DataSource = dt_dict_detail.DefaultView;
+                    dgvDict_Detail.DataSource = dt_dict_detail.DefaultView;
                     txtCLASS_CODE.Text = strClassCode;
                     txtDICT_CODE.Text = "";
                     txtDICT_NAME.Text = "";
@@ -97,15 +97,15 @@ namespace ELBEREX.SYSMANAGEWS
 
         private void toolStripDelete_Click(object sender, EventArgs e)
         {
-            if (((DataGridView)dgvDict_Detail).SelectedRows.Count > 0)
+            if (dgvDict_Detail.SelectedRows.Count > 0)
             {
                 try
                 {
                     // Cells[0] and Cells[1] are read by position, so the CLASS_CODE and DICT_CODE
                     // columns must stay first and second in the detail grid; reordering them would
                     // delete the wrong key.
-                    strClassCode = ((DataGridView)dgvDict_Detail).SelectedRows[0].Cells[0].Value.ToString();
-                    strDictCode = ((DataGridView)dgvDict_Detail).SelectedRows[0].Cells[1].Value.ToString();
+                    strClassCode = dgvDict_Detail.SelectedRows[0].Cells[0].Value.ToString();
+                    strDictCode = dgvDict_Detail.SelectedRows[0].Cells[1].Value.ToString();
                     strSQL = "delete from emr_dict_detail where class_code='" + EscapeSql(strClassCode) + "' and dict_code='" + EscapeSql(strDictCode) + "' ";
                     // The statement is built before confirmation but runs only after the user
                     // answers Yes.
@@ -113,7 +113,7 @@ namespace ELBEREX.SYSMANAGEWS
                     {
                         DALUse.GetCount(strSQL);
                         EmrDetail(txtCLASS_CODE.Text);
-                        ((DataGridView)dgvDict_Detail).DataSource = dt_dict_detail.DefaultView;
+                        dgvDict_Detail.DataSource = dt_dict_detail.DefaultView;
                     }
 
                 }
@@ -130,7 +130,7 @@ namespace ELBEREX.SYSMANAGEWS
         }
         private void toolStripUpdate_Click(object sender, EventArgs e)
         {
-            if (((DataGridView)dgvDict_Detail).SelectedRows.Count > 0)
+            if (dgvDict_Detail.SelectedRows.Count > 0)
             {
                 try
                 {
@@ -143,7 +143,7 @@ namespace ELBEREX.SYSMANAGEWS
                     {
                         MessageBox.Show("修改成功！");
                         EmrDetail(txtCLASS_CODE.Text);
-                        ((DataGridView)dgvDict_Detail).DataSource = dt_dict_detail.DefaultView;
+                        dgvDict_Detail.DataSource = dt_dict_detail.DefaultView;
                     }
                 }
                 catch (Exception ex)
@@ -159,15 +159,15 @@ namespace ELBEREX.SYSMANAGEWS
 
         private void dgvDict_Detail_SelectionChanged(object sender, EventArgs e)
         {
-            if (((DataGridView)dgvDict_Detail).SelectedRows.Count > 0)
+            if (dgvDict_Detail.SelectedRows.Count > 0)
             {
                 // Filling the text boxes from the selected row lets Update and Save work from the
                 // current entry; a null cell value would throw here.
-                txtCLASS_CODE.Text = ((DataGridView)dgvDict_Detail).SelectedRows[0].Cells["CLASS_CODE"].Value.ToString();
-                txtDICT_CODE.Text = ((DataGridView)dgvDict_Detail).SelectedRows[0].Cells["DICT_CODE"].Value.ToString();
-                txtDICT_NAME.Text = ((DataGridView)dgvDict_Detail).SelectedRows[0].Cells["DICT_NAME"].Value.ToString();
-                txtORDER_NO.Text = ((DataGridView)dgvDict_Detail).SelectedRows[0].Cells["ORDER_NO"].Value.ToString();
-                txtINPUT_CODE.Text = ((DataGridView)dgvDict_Detail).SelectedRows[0].Cells["INPUT_CODE"].Value.ToString();
+                txtCLASS_CODE.Text = dgvDict_Detail.SelectedRows[0].Cells["CLASS_CODE"].Value.ToString();
+                txtDICT_CODE.Text = dgvDict_Detail.SelectedRows[0].Cells["DICT_CODE"].Value.ToString();
+                txtDICT_NAME.Text = dgvDict_Detail.SelectedRows[0].Cells["DICT_NAME"].Value.ToString();
+                txtORDER_NO.Text = dgvDict_Detail.SelectedRows[0].Cells["ORDER_NO"].Value.ToString();
+                txtINPUT_CODE.Text = dgvDict_Detail.SelectedRows[0].Cells["INPUT_CODE"].Value.ToString();
             }
         }
 
@@ -226,7 +226,7 @@ namespace ELBEREX.SYSMANAGEWS
                         {
                             MessageBox.Show("插入成功！");
                             EmrDetail(txtCLASS_CODE.Text);
-                            ((DataGridView)dgvDict_Detail).DataSource = dt_dict_detail.DefaultView;
+                            dgvDict_Detail.DataSource = dt_dict_detail.DefaultView;
                         }
                     }
                     else
