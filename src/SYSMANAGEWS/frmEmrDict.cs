@@ -188,9 +188,9 @@ namespace ELBEREX.SYSMANAGEWS
         /// <param name="e"></param>
         private void txtORDER_NO_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only digits 0 to 9 and backspace (char 8) are let through. Pasted text bypasses
+            // Only digits 0 to 9 and backspace are let through. Pasted text bypasses
             // KeyPress, so the field can still hold non-digits.
-            if (e.KeyChar >= '0' && e.KeyChar <= '9' || e.KeyChar == (char)8)
+            if (e.KeyChar >= '0' && e.KeyChar <= '9' || e.KeyChar == (char)Keys.Back)
             {
                 e.Handled = false;
             }

@@ -117,27 +117,27 @@ namespace ELBEREX.SYSMANAGEWS
 
         private void txtLayerno_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Only digits, backspace (char 8) and '-' are let through. Pasted text is not
+            // Only digits, backspace and '-' are let through. Pasted text is not
             // filtered, so FROMBEGIN and SORT still go through SqlNumber on save.
-            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char) 8 || e.KeyChar == '-'))
+            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)Keys.Back || e.KeyChar == '-'))
                 e.Handled = true;
         }
 
         private void txtFindType_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char) 8 || e.KeyChar == '-'))
+            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)Keys.Back || e.KeyChar == '-'))
                 e.Handled = true;
         }
 
         private void txtFromBegin_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char) 8 || e.KeyChar == '-'))
+            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)Keys.Back || e.KeyChar == '-'))
                 e.Handled = true;
         }
 
         private void txtSort_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char) 8 || e.KeyChar == '-'))
+            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)Keys.Back || e.KeyChar == '-'))
                 e.Handled = true;
         }
 

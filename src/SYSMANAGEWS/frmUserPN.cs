@@ -174,7 +174,7 @@ namespace ELBEREX.SYSMANAGEWS
         /// </summary>
         private void txtSHOW_ORDER_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = !(e.KeyChar >= '0' && e.KeyChar <= '9' || e.KeyChar == (char)8);
+            e.Handled = !(e.KeyChar >= '0' && e.KeyChar <= '9' || e.KeyChar == (char)Keys.Back);
         }
 
         private void toolStripButton3_Click(object sender, EventArgs e)
