@@ -155,9 +155,6 @@ namespace ELBEREX.SYSMANAGEWS
                         }
                     }
                     
-                }catch(Exception)
-                {
-                    throw;
                 }finally
                 {
                     dr.Dispose();
@@ -646,7 +643,6 @@ namespace ELBEREX.SYSMANAGEWS
 
         public static void EmrCatalogReadWriteDate(string strCode)
         {
-            bool bResult = false;
             string strSql = string.Empty;
             strSql = " delete emr_catalog_read_write where catalog_code='" + SqlValue(strCode) + "' ";
             DALUse.ExecuteSql(strSql);

@@ -77,11 +77,9 @@ namespace ELBEREX.SYSMANAGEWS
 
         public DataSet LoadWebservice(string strSQL)
         {
-            DataSet ds = new DataSet("ds");
             strLoad[0] = "LoadPic";
             strLoad[1] = strSQL;
-            ds = EmrSysWebservicesUse.myEmrGenralDataSet(strLoad);
-            return ds;
+            return EmrSysWebservicesUse.myEmrGenralDataSet(strLoad);
         }
 
         /// <summary>
@@ -90,16 +88,10 @@ namespace ELBEREX.SYSMANAGEWS
         /// </summary>
         public int ExcuteWebservice(string strSQL, byte[] bt)
         {
-
-            int Result = 0;
-
-            DataSet ds = new DataSet("ds");
             strExecute[0] = "ExecuteSqlInsertImg";
             strExecute[1] = strSQL;
             strExecute[2] = bt;
-            ds = EmrSysWebservicesUse.myEmrGenralDataSet(strExecute);
-            Result = ds.Tables.Count;
-            return Result;
+            return EmrSysWebservicesUse.myEmrGenralDataSet(strExecute).Tables.Count;
         }
         /// <summary>
         /// 并集datatable

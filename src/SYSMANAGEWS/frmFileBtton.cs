@@ -383,8 +383,7 @@ namespace ELBEREX.SYSMANAGEWS
                         // This is the button id kept in column 1's Tag. A null Tag throws, and
                         // that row is skipped while the rest still save.
                         string textname = Lvi.SubItems[1].Tag.ToString();
-                       string excode= strCatalogCode;
-                        SysManageWSBll.EmrCatalogReadWriteUpdate(excode, readwrite, textname);
+                        SysManageWSBll.EmrCatalogReadWriteUpdate(strCatalogCode, readwrite, textname);
                     }
                     catch (Exception ex)
                     {

@@ -21,12 +21,10 @@ namespace ELBEREX.SYSMANAGEWS
         /// </summary>
         public Int32 AppRole()
         {
-            Int32 m;
             string strSql = string.Empty;
             strSql = "select count(*) from users_vs_app_special_role  where user_id='" + (EmrSysPubVar.getUserID() ?? string.Empty).Replace("'", "''") + "' and app_special_role_id='025'";
 
-            m = ELBEREX.EmrSysDAL.DALUse.GetCount(strSql);
-            return m;
+            return ELBEREX.EmrSysDAL.DALUse.GetCount(strSql);
         }
         /// <summary>
         /// The order matters here. Role-based menu and toolbar loading runs first, and the
