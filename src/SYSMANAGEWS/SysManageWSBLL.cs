@@ -114,7 +114,7 @@ namespace ELBEREX.SYSMANAGEWS
         {
             int intFno = 0;
             bool bResult = false;
-            DataTable dr = new DataTable();
+            DataTable dtFile = new DataTable();
             string strSql = string.Empty;
             if (strUid != "" && strOid != "")
             {
@@ -132,10 +132,10 @@ namespace ELBEREX.SYSMANAGEWS
                             strSql = "SELECT PATIENT_ID,VISIT_ID,FILE_NO,FILE_NAME,TOPIC FROM MR_FILE_INDEX ";
                             strSql = strSql + "  WHERE PATIENT_ID = '" + SqlValue(strOid.Trim()) + "' AND ";
                             strSql = strSql + " VISIT_ID = '" + SqlValue(strVidy.Trim()) + "'";
-                            dr = DALUse.Query(strSql).Tables[0];
-                            if (dr.Rows.Count > 0)
+                            dtFile = DALUse.Query(strSql).Tables[0];
+                            if (dtFile.Rows.Count > 0)
                             {
-                                foreach (DataRow drl in dr.Rows)
+                                foreach (DataRow drFile in dtFile.Rows)
                                 {
                                     string strFname = string.Empty;
                                     intFno = intFno + 1;
@@ -145,7 +145,7 @@ namespace ELBEREX.SYSMANAGEWS
                                     strSql = strSql + "'" + SqlValue(strUid.Trim()) + "',VISIT_ID = '" + SqlValue(strVid.Trim()) + "', ";
                                     strSql = strSql + " FILE_NO='" + intFno + "',FILE_NAME='" + SqlValue(strFname.Trim()) + "'";
                                     strSql = strSql + "  WHERE PATIENT_ID = '" + SqlValue(strOid.Trim()) + "' AND ";
-                                    strSql = strSql + " VISIT_ID = '" + SqlValue(strVidy.Trim()) + "' AND FILE_NO= '" + SqlValue(drl[2].ToString()) + "'";
+                                    strSql = strSql + " VISIT_ID = '" + SqlValue(strVidy.Trim()) + "' AND FILE_NO= '" + SqlValue(drFile[2].ToString()) + "'";
                                     if (DALUse.ExecuteSql(strSql) > 0)
                                     {
                                         bResult = true;
@@ -157,7 +157,7 @@ namespace ELBEREX.SYSMANAGEWS
                     
                 }finally
                 {
-                    dr.Dispose();
+                    dtFile.Dispose();
                 }
             }
             return bResult;
@@ -641,7 +641,7 @@ namespace ELBEREX.SYSMANAGEWS
             return bResult;
         }
 
-        public static void EmrCatalogReadWriteDate(string strCode)
+        public static void EmrCatalogReadWriteDelete(string strCode)
         {
             string strSql = string.Empty;
             strSql = " delete emr_catalog_read_write where catalog_code='" + SqlValue(strCode) + "' ";

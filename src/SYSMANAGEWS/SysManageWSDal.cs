@@ -927,11 +927,11 @@ namespace ELBEREX.SYSMANAGEWS
         /// <param name="strCode"></param>
         /// <param name="strName"></param>
         /// <param name="strScore"></param>
-        /// <param name="strStAndArd"></param>
+        /// <param name="strStandard"></param>
         /// <param name="strCheck"></param>
         /// <returns></returns>
         public static bool InsertEmrErrorDict(string strType, string strCode, string strName,
-            string strScore, string strStAndArd, string strCheck)
+            string strScore, string strStandard, string strCheck)
         {
             bool b = false;
             string strSQL = string.Empty;
@@ -946,7 +946,7 @@ namespace ELBEREX.SYSMANAGEWS
                         strSQL = "";
                         strSQL = " insert into emr_error_dict (ERROR_TYPE_CODE,ERROR_CODE,ERROR_NAME,ERROR_SCORE,ERROR_STANDARD,IS_CHECK_ERROR) ";
                         strSQL += " VALUES ('" + SafeSql(strType.Trim()) + "','" + SafeSql(strCode.Trim()) + "','" + SafeSql(strName.Trim()) + "', ";
-                        strSQL += "'" + SafeSql(strScore.Trim()) + "','" + SafeSql(strStAndArd.Trim()) + "','" + SafeSql(strCheck.Trim()) + "')";
+                        strSQL += "'" + SafeSql(strScore.Trim()) + "','" + SafeSql(strStandard.Trim()) + "','" + SafeSql(strCheck.Trim()) + "')";
                         if (DALUse.ExecuteSql(strSQL) > 0)
                         {
                             b = true;
@@ -967,11 +967,11 @@ namespace ELBEREX.SYSMANAGEWS
         /// <param name="strCode"></param>
         /// <param name="strName"></param>
         /// <param name="strScore"></param>
-        /// <param name="strStAndArd"></param>
+        /// <param name="strStandard"></param>
         /// <param name="strCheck"></param>
         /// <returns></returns>
         public static bool UpdateEmrErrorDict(string strType, string strCode, string strName,
-            string strScore, string strStAndArd, string strCheck, string strTypey,string strCodey)
+            string strScore, string strStandard, string strCheck, string strTypey,string strCodey)
         {
             bool b = false;
             string strSQL = string.Empty;
@@ -988,7 +988,7 @@ namespace ELBEREX.SYSMANAGEWS
                         strSQL = "update emr_error_dict set ERROR_TYPE_CODE='" + SafeSql(strType.Trim()) + "',ERROR_CODE='" +
                             SafeSql(strCode.Trim()) + "',";
                         strSQL += " ERROR_NAME='" + SafeSql(strName.Trim()) + "',ERROR_SCORE='" + SafeSql(strScore.Trim()) + "',";
-                        strSQL += " ERROR_STANDARD='" + SafeSql(strStAndArd.Trim()) + "',IS_CHECK_ERROR='" + SafeSql(strCheck.Trim()) + "'";
+                        strSQL += " ERROR_STANDARD='" + SafeSql(strStandard.Trim()) + "',IS_CHECK_ERROR='" + SafeSql(strCheck.Trim()) + "'";
                         strSQL += " WHERE ERROR_TYPE_CODE='" + SafeSql(strTypey.Trim()) + "' AND ERROR_CODE='" + SafeSql(strCodey.Trim()) + "'";
                         if (DALUse.ExecuteSql(strSQL) > 0)
                         {
@@ -1063,13 +1063,13 @@ namespace ELBEREX.SYSMANAGEWS
 
         #endregion
 
-        #region DeleteDate
+        #region DeleteData
         /// <summary>
         /// 删除节点
         /// </summary>
         /// <param name="strCode"></param>
         /// <returns></returns>
-        public static bool DeleteDate(string strCode)
+        public static bool DeleteData(string strCode)
         {
             bool b = false;
             string strSQL = string.Empty;

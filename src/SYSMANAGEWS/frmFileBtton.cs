@@ -368,7 +368,7 @@ namespace ELBEREX.SYSMANAGEWS
             {
                 string strError = "";
                 // Called once with the type code before any row is written.
-                SysManageWSBll.EmrCatalogReadWriteDate(strCatalogCode);
+                SysManageWSBll.EmrCatalogReadWriteDelete(strCatalogCode);
                 foreach (System.Windows.Forms.ListViewItem Lvi in YesView.Items)
                 {
                     try
@@ -382,8 +382,8 @@ namespace ELBEREX.SYSMANAGEWS
                             readwrite = "1";
                         // This is the button id kept in column 1's Tag. A null Tag throws, and
                         // that row is skipped while the rest still save.
-                        string textname = Lvi.SubItems[1].Tag.ToString();
-                        SysManageWSBll.EmrCatalogReadWriteUpdate(strCatalogCode, readwrite, textname);
+                        string functionId = Lvi.SubItems[1].Tag.ToString();
+                        SysManageWSBll.EmrCatalogReadWriteUpdate(strCatalogCode, readwrite, functionId);
                     }
                     catch (Exception ex)
                     {
