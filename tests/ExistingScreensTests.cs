@@ -141,7 +141,7 @@ namespace SYSMANAGEWS.Tests
             dgv.ClearSelection();
             dgv.Rows[0].Selected = true;
             Assert.Equal(new Size(3, 2), Ui.Get<PictureBox>(f, "PictureBox").Image.Size);
-            Assert.Equal(new Size(3, 2), Ui.Get<PictureBox>(f, "FoucsPictureBox").Image.Size);
+            Assert.Equal(new Size(3, 2), Ui.Get<PictureBox>(f, "FocusPictureBox").Image.Size);
         }
 
         [Fact]
@@ -287,7 +287,7 @@ namespace SYSMANAGEWS.Tests
                 tree.Nodes.Cast<TreeNode>().Select(n => n.Text + ":" + string.Join(",", n.Nodes.Cast<TreeNode>().Select(c => c.Text))));
             TreeNode cat = tree.Nodes[0];
             cat.Checked = true;
-            Ui.Call(f, "treeView1_MouseUp_1", tree, new MouseEventArgs(MouseButtons.Left, 1, cat.Bounds.X + 2, cat.Bounds.Y + 2, 0));
+            Ui.Call(f, "treeView1_MouseUp", tree, new MouseEventArgs(MouseButtons.Left, 1, cat.Bounds.X + 2, cat.Bounds.Y + 2, 0));
             Assert.True(cat.Nodes[0].Checked && cat.Nodes[1].Checked && !tree.Nodes[1].Nodes[0].Checked);
             Ui.Get<Button>(f, "btTransfer").PerformClick();
             ListView list = Ui.Get<ListView>(f, "listView1");

@@ -25,7 +25,7 @@ namespace ELBEREX.SYSMANAGEWS
         private System.Windows.Forms.Button btnPicture;
         private System.Windows.Forms.Button btnFocus_Picture;
         private System.Windows.Forms.PictureBox PictureBox;
-        private System.Windows.Forms.PictureBox FoucsPictureBox;
+        private System.Windows.Forms.PictureBox FocusPictureBox;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         /// <summary>
         /// Start empty rather than null; they are replaced by the bytes of a chosen file or the
@@ -86,7 +86,7 @@ namespace ELBEREX.SYSMANAGEWS
         /// Returns the number of tables the service sends back; callers treat a count below 1 as
         /// failure and fall back to the database.
         /// </summary>
-        public int ExcuteWebservice(string strSQL, byte[] bt)
+        public int ExecuteWebservice(string strSQL, byte[] bt)
         {
             strExecute[0] = "ExecuteSqlInsertImg";
             strExecute[1] = strSQL;
@@ -96,11 +96,11 @@ namespace ELBEREX.SYSMANAGEWS
         /// <summary>
         /// 并集datatable
         /// </summary>
-        public void dsapplication(string strApp, bool bl)
+        public void dsapplication(string strApp, bool bAll)
         {
             string strSQL = "";
             DataTable dt = new DataTable();
-            if (bl)
+            if (bAll)
             {
                 strSQL = "select application,description,picture,focus_picture from applications ";
                 dsApp = this.LoadWebservice(strSQL);
@@ -206,7 +206,7 @@ namespace ELBEREX.SYSMANAGEWS
                         strSQL = "update applications set picture=" + DBCustomFunctionUse.GetParameterSign()
                             + "fs  where application='" + EscapeSql(strApplication) + "' ";
                         // The direct write runs only if the service returned no table.
-                        if (this.ExcuteWebservice(strSQL, btPicture) < 1)
+                        if (this.ExecuteWebservice(strSQL, btPicture) < 1)
                             DALUse.ExecuteSqlInsertImg(strSQL, btPicture);
                     }
                 }
@@ -225,7 +225,7 @@ namespace ELBEREX.SYSMANAGEWS
                 fs.Read(myByte, 0, myByte.Length);
                 fs.Close();
                 this.btFocus_Picture = myByte;
-                this.FoucsPictureBox.Image = Image.FromStream(new MemoryStream(myByte));
+                this.FocusPictureBox.Image = Image.FromStream(new MemoryStream(myByte));
                 string strSQL = "select count(application) from applications where application='" + EscapeSql(strApplication) + "'";
                 object os = DALUse.GetSingle(strSQL);
                 if (os != null)
@@ -238,7 +238,7 @@ namespace ELBEREX.SYSMANAGEWS
                         strSQL = "update applications set focus_picture=" + DBCustomFunctionUse.GetParameterSign()
                             + "fs where application='" + EscapeSql(strApplication) + "' ";
 
-                        if (this.ExcuteWebservice(strSQL, btFocus_Picture) < 1)
+                        if (this.ExecuteWebservice(strSQL, btFocus_Picture) < 1)
                             DALUse.ExecuteSqlInsertImg(strSQL, btFocus_Picture);
                     }
                 }
@@ -257,9 +257,9 @@ namespace ELBEREX.SYSMANAGEWS
                 // Both previews are cleared first so a row with a null column shows blank instead
                 // of the previous row's image, which is disposed.
                 if (PictureBox.Image != null) PictureBox.Image.Dispose();
-                if (FoucsPictureBox.Image != null) FoucsPictureBox.Image.Dispose();
+                if (FocusPictureBox.Image != null) FocusPictureBox.Image.Dispose();
                 PictureBox.Image = null;
-                FoucsPictureBox.Image = null;
+                FocusPictureBox.Image = null;
                 if (dsApp.Tables.Count > 0 && dsApp.Tables[0].Rows.Count > 0)
                 {
                     if (dsApp.Tables[0].Rows[0]["picture"] != DBNull.Value)
@@ -274,7 +274,7 @@ namespace ELBEREX.SYSMANAGEWS
                     {
                         btFocus_Picture = (byte[])dsApp.Tables[0].Rows[0]["focus_picture"];
                         MemoryStream ms = new MemoryStream(btFocus_Picture);
-                        FoucsPictureBox.Image = Image.FromStream(ms);
+                        FocusPictureBox.Image = Image.FromStream(ms);
                     }
                 }
             }
@@ -293,7 +293,7 @@ namespace ELBEREX.SYSMANAGEWS
             this.btnPicture = new System.Windows.Forms.Button();
             this.btnFocus_Picture = new System.Windows.Forms.Button();
             this.PictureBox = new System.Windows.Forms.PictureBox();
-            this.FoucsPictureBox = new System.Windows.Forms.PictureBox();
+            this.FocusPictureBox = new System.Windows.Forms.PictureBox();
             this.application = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.description = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.picture = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -301,7 +301,7 @@ namespace ELBEREX.SYSMANAGEWS
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             ((System.ComponentModel.ISupportInitialize)(this.dgvApplications)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PictureBox)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.FoucsPictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FocusPictureBox)).BeginInit();
             this.SuspendLayout();
             // 
             // dgvApplications
@@ -376,15 +376,15 @@ namespace ELBEREX.SYSMANAGEWS
             this.PictureBox.TabIndex = 5;
             this.PictureBox.TabStop = false;
             // 
-            // FoucsPictureBox
+            // FocusPictureBox
             // 
-            this.FoucsPictureBox.BackColor = System.Drawing.Color.White;
-            this.FoucsPictureBox.Location = new System.Drawing.Point(254, 172);
-            this.FoucsPictureBox.Name = "FoucsPictureBox";
-            this.FoucsPictureBox.Size = new System.Drawing.Size(103, 103);
-            this.FoucsPictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
-            this.FoucsPictureBox.TabIndex = 6;
-            this.FoucsPictureBox.TabStop = false;
+            this.FocusPictureBox.BackColor = System.Drawing.Color.White;
+            this.FocusPictureBox.Location = new System.Drawing.Point(254, 172);
+            this.FocusPictureBox.Name = "FocusPictureBox";
+            this.FocusPictureBox.Size = new System.Drawing.Size(103, 103);
+            this.FocusPictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
+            this.FocusPictureBox.TabIndex = 6;
+            this.FocusPictureBox.TabStop = false;
             // 
             // application
             // 
@@ -420,7 +420,7 @@ namespace ELBEREX.SYSMANAGEWS
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(372, 289);
-            this.Controls.Add(this.FoucsPictureBox);
+            this.Controls.Add(this.FocusPictureBox);
             this.Controls.Add(this.PictureBox);
             this.Controls.Add(this.btnFocus_Picture);
             this.Controls.Add(this.btnPicture);
@@ -436,7 +436,7 @@ namespace ELBEREX.SYSMANAGEWS
             this.Load += new System.EventHandler(this.frmAppPic_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvApplications)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PictureBox)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.FoucsPictureBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FocusPictureBox)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -96,7 +96,7 @@ namespace ELBEREX.SYSMANAGEWS
                 string superDoctorID = "";
                 string bedLabel = "";
                 int bedNo = 0;
-                bool istrue = false;
+                bool hasOnlineRow = false;
                 string strSql = string.Empty;
                 strSql = "SELECT * "
                         + " FROM MR_ON_LINE"
@@ -108,19 +108,19 @@ namespace ELBEREX.SYSMANAGEWS
                     pObjTable = pObjDataSet.Tables[0];
                     if (pObjTable.Rows.Count > 0)
                     {
-                        DataRow item1 = pObjTable.Rows[0];
-                        if (item1["REQUEST_DOCTOR_ID"] != DBNull.Value) requestDoctorID = EscapeSql(item1["REQUEST_DOCTOR_ID"].ToString());
-                        if (item1["PARENT_DOCTOR_ID"] != DBNull.Value) parentDoctorID = EscapeSql(item1["PARENT_DOCTOR_ID"].ToString());
-                        if (item1["SUPER_DOCTOR_ID"] != DBNull.Value) superDoctorID = EscapeSql(item1["SUPER_DOCTOR_ID"].ToString());
-                        if (item1["BED_LABEL"] != DBNull.Value) bedLabel = EscapeSql(item1["BED_LABEL"].ToString());
-                        if (item1["BED_NO"] != DBNull.Value) bedNo = Convert.ToInt32(item1["BED_NO"].ToString());
-                        istrue = true;
+                        DataRow onlineRow = pObjTable.Rows[0];
+                        if (onlineRow["REQUEST_DOCTOR_ID"] != DBNull.Value) requestDoctorID = EscapeSql(onlineRow["REQUEST_DOCTOR_ID"].ToString());
+                        if (onlineRow["PARENT_DOCTOR_ID"] != DBNull.Value) parentDoctorID = EscapeSql(onlineRow["PARENT_DOCTOR_ID"].ToString());
+                        if (onlineRow["SUPER_DOCTOR_ID"] != DBNull.Value) superDoctorID = EscapeSql(onlineRow["SUPER_DOCTOR_ID"].ToString());
+                        if (onlineRow["BED_LABEL"] != DBNull.Value) bedLabel = EscapeSql(onlineRow["BED_LABEL"].ToString());
+                        if (onlineRow["BED_NO"] != DBNull.Value) bedNo = Convert.ToInt32(onlineRow["BED_NO"].ToString());
+                        hasOnlineRow = true;
                     }
 
                 }
                 // The commit transaction runs only when the visit still has an MR_ON_LINE row.
                 // Without one, PAT_VISIT keeps the status set above and nothing is moved.
-                if (istrue)
+                if (hasOnlineRow)
                 {
                     // The order matters. An older commit copy is cleared before the online row is
                     // copied into MR_ON_LINE_COMMIT, and the online row is deleted only after it
@@ -247,9 +247,9 @@ namespace ELBEREX.SYSMANAGEWS
                             // Each stored file is removed through the native delete_file call on
                             // the file server's host. The database rows are deleted afterwards,
                             // whatever delete_file returns.
-                            foreach (DataRow item2 in ds.Tables[0].Rows)
+                            foreach (DataRow fileRow in ds.Tables[0].Rows)
                             {
-                                fileName = item2["file_name"].ToString();
+                                fileName = fileRow["file_name"].ToString();
                                 string fileDir = EmrSysPubVar.getFileSystemInfo().mr_path;
                                 mrPath = genMrPath(patientID);
                                 fullFileName = fileDir + "\\" + mrPath + fileName;                                
@@ -312,13 +312,13 @@ namespace ELBEREX.SYSMANAGEWS
             // "07\00000000\".
             if (strPatientIDEnd.Length == 1) strPatientIDEnd = "0" + strPatientIDEnd;
             string returnPath = strPatientIDEnd + "\\";
-            string dd = "00000000000000";
+            string zeros = "00000000000000";
             // The remaining part is left-padded with zeros to 8 characters, or to 12 when it is
             // longer than 8. The pad string holds 14 zeros.
             if (strPatientIDRemain.Length <= 8)
-                strPatientIDRemain = dd.Substring(0, (8 - strPatientIDRemain.Length)) + strPatientIDRemain;
+                strPatientIDRemain = zeros.Substring(0, (8 - strPatientIDRemain.Length)) + strPatientIDRemain;
             else
-                strPatientIDRemain = dd.Substring(0, (12 - strPatientIDRemain.Length)) + strPatientIDRemain;
+                strPatientIDRemain = zeros.Substring(0, (12 - strPatientIDRemain.Length)) + strPatientIDRemain;
             returnPath += strPatientIDRemain + "\\";
             return returnPath;
         }

@@ -10,7 +10,7 @@ namespace ELBEREX.SYSMANAGEWS
     {
         string strSQL = string.Empty;   //SQL字符串
         System.Data.DataTable dtTableName = new System.Data.DataTable(); //表名
-        System.Data.DataTable dtDate = new System.Data.DataTable();       //表信息
+        System.Data.DataTable dtData = new System.Data.DataTable();       //表信息
         public frmDictInputCode()
         {
             InitializeComponent();
@@ -71,8 +71,8 @@ namespace ELBEREX.SYSMANAGEWS
                 + " from " + cmbTableName.Text + " ";
             try
             {
-                dtDate = EmrSysDAL.DALUse.Query(strSQL).Tables[0];
-                this.gcInput.DataSource = dtDate;
+                dtData = EmrSysDAL.DALUse.Query(strSQL).Tables[0];
+                this.gcInput.DataSource = dtData;
             }
             catch (Exception)
             {
@@ -91,7 +91,7 @@ namespace ELBEREX.SYSMANAGEWS
             {
                 try
                 {
-                    foreach (DataRow dr in dtDate.Rows)
+                    foreach (DataRow dr in dtData.Rows)
                     {
                         // Each row is matched by its name value, so rows sharing a name all
                         // receive the same code, and every matching row in the table is updated,

@@ -72,7 +72,7 @@ namespace ELBEREX.TempletWS
             this.treeView1.Name = "treeView1";
             this.treeView1.Size = new System.Drawing.Size(316, 490);
             this.treeView1.TabIndex = 0;
-            this.treeView1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.treeView1_MouseUp_1);
+            this.treeView1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.treeView1_MouseUp);
             // 
             // axEMRPadAssist1
             // 
@@ -332,7 +332,7 @@ namespace ELBEREX.TempletWS
             }
         }
 
-        private void treeView1_MouseUp_1(object sender, MouseEventArgs e)
+        private void treeView1_MouseUp(object sender, MouseEventArgs e)
         {
             TreeNode node = treeView1.GetNodeAt(e.X, e.Y);
             // Only nodes with children, meaning categories, push their check state down. Every
