@@ -482,7 +482,12 @@ namespace DevExpress.XtraGrid
             var lookup = (RepositoryItemLookUpEdit)sender;
             foreach (DataGridViewColumn col in Grid.Columns)
                 if (col is DataGridViewComboBoxColumn combo && ((GridColumn)col.Tag).ColumnEdit == lookup)
+                {
+                    // Setting the column's source changes only its template; the bound rows' cells get it too.
                     combo.DataSource = lookup.Items();
+                    foreach (DataGridViewRow row in Grid.Rows)
+                        ((DataGridViewComboBoxCell)row.Cells[combo.Index]).DataSource = combo.DataSource;
+                }
             Grid.Invalidate();
         }
 

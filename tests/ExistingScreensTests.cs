@@ -201,6 +201,13 @@ namespace SYSMANAGEWS.Tests
             var f = Ui.Open(new frmSpecialSymbolsMaintenance());
             GridView gv = Ui.Get<GridView>(f, "gridViewSpecialSymbols");
             Assert.Equal(3, gv.RowCount);
+            // The hidden ③ is shown again through its 默认显示 cell's editor.
+            DataGridView grid = Ui.Get<DataGridView>(Ui.Get<GridControl>(f, "gridControlSpecialSymbols"), "Grid");
+            grid.CurrentCell = grid.Rows[2].Cells["gridColumn3"];
+            grid.BeginEdit(true);
+            var editor = (ComboBox)grid.EditingControl;
+            Assert.Equal(new[] { "不显示", "显示" }, editor.Items.Cast<object>().Select(editor.GetItemText));
+            editor.SelectedIndex = 1;
             gv.GetDataRow(0)["SYMBOL"] = "❶";
             gv.FocusedRowHandle = 1;
             Ui.Get<Button>(f, "btnDelExclude").PerformClick();
@@ -209,7 +216,7 @@ namespace SYSMANAGEWS.Tests
             gv.GetDataRow(2)["SYMBOL"] = "★";
             gv.GetDataRow(2)["SHOW_ORDER"] = 9;
             Ui.Get<Button>(f, "simpleButtonSave").PerformClick();
-            Assert.Equal("❶1,③0,★1", One("select string_agg(symbol||show_toolbar,',' order by show_order) from spec_symbol_dict"));
+            Assert.Equal("❶1,③1,★1", One("select string_agg(symbol||show_toolbar,',' order by show_order) from spec_symbol_dict"));
             gv.GetDataRow(2)["SHOW_ORDER"] = 8;
             Ui.Get<Button>(f, "simpleButtonSave").PerformClick();
             f.Close();
